@@ -1,0 +1,13 @@
+namespace Zensario.Library.Model {
+    using System.Collections.Generic;
+    using System.Xml.XPath;
+    using NClassify.Library;
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("NClassify.Generator", "0.1")]
+    public interface ILanguageService {
+        /// <summary>
+        /// Lists the languages available to the account.
+        /// </summary>
+        LanguagesResponse List(LanguagesRequest languagesRequest);
+    }
+}

@@ -1,0 +1,14 @@
+namespace Zensario.Library.Model {
+    using System;
+    using System.Collections.Generic;
+    using System.Xml.XPath;
+    using NClassify.Library;
+
+    /// <summary>
+    /// Task holder for a project; the list has no Has flag.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("NClassify.Generator", "0.1")]
+    public interface IProjectTasks : IMessage, ICloneable, IValidate {
+        IList<ProjectTask> TaskList { get; }
+    }
+}
