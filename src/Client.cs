@@ -1539,16 +1539,16 @@ __has_updated = true;
 				
 						case 1:
 								{
-										ClientContacts value = __fld_contacts;
+										ClientContacts message = __fld_contacts;
 
-										if(value.IsReadOnly())
+										if(message.IsReadOnly())
 						{
-		 value = ReferenceEquals(value, ClientContacts.DefaultInstance) ? new ClientContacts() : new ClientContacts(__fld_contacts);
+		 message = ReferenceEquals(message, ClientContacts.DefaultInstance) ? new ClientContacts() : new ClientContacts(__fld_contacts);
 						}
 
-										value.ReadXml(reader.LocalName, reader);
+										message.ReadXml(reader.LocalName, reader);
 
-										__fld_contacts = value;
+										__fld_contacts = message;
 										__has_contacts = true;
 
 										return;
@@ -1556,16 +1556,16 @@ __has_updated = true;
 				
 						case 2:
 								{
-										ClientCredits value = __fld_credits;
+										ClientCredits message = __fld_credits;
 
-										if(value.IsReadOnly())
+										if(message.IsReadOnly())
 						{
-		 value = ReferenceEquals(value, ClientCredits.DefaultInstance) ? new ClientCredits() : new ClientCredits(__fld_credits);
+		 message = ReferenceEquals(message, ClientCredits.DefaultInstance) ? new ClientCredits() : new ClientCredits(__fld_credits);
 						}
 
-										value.ReadXml(reader.LocalName, reader);
+										message.ReadXml(reader.LocalName, reader);
 
-										__fld_credits = value;
+										__fld_credits = message;
 										__has_credits = true;
 
 										return;
@@ -1573,16 +1573,16 @@ __has_updated = true;
 				
 						case 11:
 								{
-										Links value = __fld_links;
+										Links message = __fld_links;
 
-										if(value.IsReadOnly())
+										if(message.IsReadOnly())
 						{
-		 value = ReferenceEquals(value, Links.DefaultInstance) ? new Links() : new Links(__fld_links);
+		 message = ReferenceEquals(message, Links.DefaultInstance) ? new Links() : new Links(__fld_links);
 						}
 
-										value.ReadXml(reader.LocalName, reader);
+										message.ReadXml(reader.LocalName, reader);
 
-										__fld_links = value;
+										__fld_links = message;
 										__has_links = true;
 
 										return;

@@ -1,0 +1,312 @@
+namespace Zensario.Library.Model
+{
+	using System;
+	using System.Collections.Generic;
+	using System.CodeDom.Compiler;
+	using System.Diagnostics;
+	using System.Globalization;
+	using System.Text;
+	using System.Xml;
+	using System.Xml.Schema;
+	using System.Xml.Serialization;
+	using NClassify.Library;
+
+	[XmlType("CategoryIdentity")]
+	[DebuggerNonUserCode()]
+	[GeneratedCode("NClassify.Generator", "0.1")]
+	public class CategoryIdentity : IBuilder, IMessage, ICloneable, IValidate, IXmlSerializable
+	{
+		[GeneratedCode("NClassify.Generator", "0.1")]
+		public enum TypeFields : int
+		{
+			CategoryId = 1
+		}
+
+		private static readonly CategoryIdentity _defaultInstance = new CategoryIdentity(false);
+		public static CategoryIdentity DefaultInstance { get { return CategoryIdentity._defaultInstance; } }
+
+		static CategoryIdentity()
+		{
+			_defaultInstance.Clear();
+			_defaultInstance.MakeReadOnly();
+		}
+
+		private bool _readOnly;
+
+		protected CategoryIdentity(bool initialize)
+		{
+			if (initialize)
+				Initialize();
+		}
+
+		public CategoryIdentity() : this(true)
+		{
+		}
+
+		public CategoryIdentity(CategoryIdentity copyFrom) : this(true)
+		{
+			MergeFrom(copyFrom);
+		}
+
+		public static bool IsValidCategoryId(CategoryId value, Action<ValidationError> onError)
+		{
+			if (!value.IsValid())
+			{
+				if (onError == null)
+					return false;
+				var errors0 = new List<ValidationError>();
+				value.GetBrokenRules(errors0.Add);
+				onError(new ValidationError(
+					TypeFields.CategoryId, errors0));
+				return false;
+			}
+			return true;
+		}
+
+		//
+		// category_id
+		//
+		public bool HasCategoryId
+		{
+			get { return __has_categoryId; }
+			set
+			{
+				if (value || IsReadOnly())
+					throw new InvalidOperationException();
+				__fld_categoryId = new CategoryId(0UL);
+				__has_categoryId = false;
+			}
+		}
+		private bool __has_categoryId;
+		public CategoryId CategoryId
+		{
+			get { return __fld_categoryId; }
+			set
+			{
+				if (IsReadOnly())
+					throw new InvalidOperationException();
+				__fld_categoryId = value;
+				__has_categoryId = true;
+			}
+		}
+		private CategoryId __fld_categoryId;
+
+		public bool IsValid()
+		{
+			return 0 == GetBrokenRules(null);
+		}
+
+		public void AssertValid()
+		{
+			GetBrokenRules(RaiseValidationError);
+		}
+
+		private void RaiseValidationError(ValidationError e)
+		{
+			e.RaiseException();
+		}
+
+		public virtual int GetBrokenRules(Action<ValidationError> onError)
+		{
+			var errors = 0;
+			if (__has_categoryId && !IsValidCategoryId(
+				__fld_categoryId, onError))
+				errors++;
+			return errors;
+		}
+
+		public CategoryIdentity AsReadOnly()
+		{
+			if (_readOnly)
+				return this;
+			var copy = Clone();
+			copy.MakeReadOnly();
+			return copy;
+		}
+
+		public bool IsReadOnly()
+		{
+			return _readOnly;
+		}
+
+		public virtual void MakeReadOnly()
+		{
+			if (_readOnly)
+				return;
+			_readOnly = true;
+		}
+
+		public virtual void AcceptDefaults()
+		{
+			// Nothing to do.
+		}
+
+		public virtual void Clear()
+		{
+			Initialize();
+		}
+
+		private void Initialize()
+		{
+			__has_categoryId = false;
+			__fld_categoryId = new CategoryId(0UL);
+		}
+
+		object ICloneable.Clone()
+		{
+			return Clone();
+		}
+
+		protected virtual object MemberwiseClone()
+		{
+			var copy = (CategoryIdentity)base.MemberwiseClone();
+			return copy;
+		}
+
+		public CategoryIdentity Clone()
+		{
+			return (CategoryIdentity)MemberwiseClone();
+		}
+
+		public virtual void MergeFrom(IMessage other)
+		{
+			if (other is CategoryIdentity)
+				MergeFrom((CategoryIdentity)other);
+			else
+				throw new ArgumentException();
+		}
+
+		public void MergeFrom(CategoryIdentity other)
+		{
+			if (other.HasCategoryId)
+				CategoryId = other.CategoryId;
+		}
+
+		XmlSchema IXmlSerializable.GetSchema()
+		{
+			return null;
+		}
+
+		public void ReadXml(XmlReader reader)
+		{
+			ReadXml("CategoryIdentity", reader);
+		}
+
+		public void ReadXml(string localName, XmlReader reader)
+		{
+			reader.MoveToContent();
+			if (!reader.IsStartElement(localName))
+				throw new FormatException();
+			if (reader.MoveToFirstAttribute())
+				MergeFrom(reader);
+			var empty = reader.IsEmptyElement;
+			reader.ReadStartElement(localName);
+			if (!empty)
+			{
+				MergeFrom(reader);
+				reader.ReadEndElement();
+			}
+		}
+
+		public void MergeFrom(XmlReader reader)
+		{
+			var depth = reader.Depth;
+			while (!reader.EOF && reader.Depth >= depth)
+			{
+				if (reader.NodeType == XmlNodeType.EndElement)
+					break;
+				if (reader.NodeType != XmlNodeType.Element && reader.NodeType != XmlNodeType.Attribute)
+				{
+					reader.Read();
+					continue;
+				}
+				MergeField(reader);
+			}
+		}
+
+		private static readonly string[] _fieldNamesToIx = new string[]
+		{
+			"category_id"
+		};
+
+		private static readonly bool[] _isMessageFldIx = new bool[]
+		{
+			false
+		};
+
+		protected virtual void MergeField(XmlReader reader)
+		{
+			var name = reader.LocalName;
+			var ix = Array.BinarySearch(_fieldNamesToIx, name, StringComparer.Ordinal);
+			var isEl = reader.NodeType == XmlNodeType.Element;
+			var isAt = !isEl && reader.NodeType == XmlNodeType.Attribute;
+			if (!isEl && !isAt)
+				throw new FormatException();
+			if (ix < 0)
+			{
+				if (isEl)
+					reader.ReadInnerXml();
+				else if (!reader.MoveToNextAttribute())
+					reader.MoveToElement();
+				return;
+			}
+			// scalar field
+			var sb = new StringBuilder();
+			if (isAt) // attribute value
+			{
+				sb.Append(reader.Value);
+				if (!reader.MoveToNextAttribute())
+					reader.MoveToElement();
+			}
+			else // element value
+			{
+				if (reader.IsEmptyElement) // no value
+				{
+					reader.ReadStartElement();
+				}
+				else
+				{
+					var depth = reader.Depth;
+					while (reader.Read() && reader.Depth > depth)
+					{
+						while (reader.IsStartElement())
+							reader.Skip();
+						if (((1 << (int)reader.NodeType) &
+							((1 << (int)XmlNodeType.Text) | (1 << (int)XmlNodeType.CDATA) |
+							 (1 << (int)XmlNodeType.Whitespace) | (1 << (int)XmlNodeType.SignificantWhitespace))) != 0)
+							sb.Append(reader.Value);
+					}
+					reader.ReadEndElement();
+				}
+			}
+			switch (ix)
+			{
+				case 0: // CategoryId CategoryId
+					if (sb.Length > 0)
+					{
+						__fld_categoryId = new CategoryId(TypeConverter.Instance.ParseUInt64(sb.ToString(), null, CultureInfo.InvariantCulture));
+						__has_categoryId = true;
+					}
+					break;
+			}
+		}
+
+		public void WriteXml(XmlWriter writer)
+		{
+			WriteXml("CategoryIdentity", writer);
+		}
+
+		public void WriteXml(string localName, XmlWriter writer)
+		{
+			writer.WriteStartElement(localName);
+			MergeTo(writer);
+			writer.WriteFullEndElement();
+		}
+
+		public virtual void MergeTo(XmlWriter writer)
+		{
+			if (__has_categoryId)
+				writer.WriteElementString("category_id", TypeConverter.Instance.ToString(__fld_categoryId.Value, null, CultureInfo.InvariantCulture));
+		}
+	}
+}

@@ -1,0 +1,312 @@
+namespace Zensario.Library.Model
+{
+	using System;
+	using System.Collections.Generic;
+	using System.CodeDom.Compiler;
+	using System.Diagnostics;
+	using System.Globalization;
+	using System.Text;
+	using System.Xml;
+	using System.Xml.Schema;
+	using System.Xml.Serialization;
+	using NClassify.Library;
+
+	[XmlType("ExpenseIdentity")]
+	[DebuggerNonUserCode()]
+	[GeneratedCode("NClassify.Generator", "0.1")]
+	public class ExpenseIdentity : IExpenseIdentity, IBuilder, IMessage, ICloneable, IValidate, IXmlSerializable
+	{
+		[GeneratedCode("NClassify.Generator", "0.1")]
+		public enum TypeFields : int
+		{
+			ExpenseId = 1
+		}
+
+		private static readonly ExpenseIdentity _defaultInstance = new ExpenseIdentity(false);
+		public static ExpenseIdentity DefaultInstance { get { return ExpenseIdentity._defaultInstance; } }
+
+		static ExpenseIdentity()
+		{
+			_defaultInstance.Clear();
+			_defaultInstance.MakeReadOnly();
+		}
+
+		private bool _readOnly;
+
+		protected ExpenseIdentity(bool initialize)
+		{
+			if (initialize)
+				Initialize();
+		}
+
+		public ExpenseIdentity() : this(true)
+		{
+		}
+
+		public ExpenseIdentity(IExpenseIdentity copyFrom) : this(true)
+		{
+			MergeFrom(copyFrom);
+		}
+
+		public static bool IsValidExpenseId(ExpenseId value, Action<ValidationError> onError)
+		{
+			if (!value.IsValid())
+			{
+				if (onError == null)
+					return false;
+				var errors0 = new List<ValidationError>();
+				value.GetBrokenRules(errors0.Add);
+				onError(new ValidationError(
+					TypeFields.ExpenseId, errors0));
+				return false;
+			}
+			return true;
+		}
+
+		//
+		// expense_id
+		//
+		public bool HasExpenseId
+		{
+			get { return __has_expenseId; }
+			set
+			{
+				if (value || IsReadOnly())
+					throw new InvalidOperationException();
+				__fld_expenseId = new ExpenseId(0UL);
+				__has_expenseId = false;
+			}
+		}
+		private bool __has_expenseId;
+		public ExpenseId ExpenseId
+		{
+			get { return __fld_expenseId; }
+			set
+			{
+				if (IsReadOnly())
+					throw new InvalidOperationException();
+				__fld_expenseId = value;
+				__has_expenseId = true;
+			}
+		}
+		private ExpenseId __fld_expenseId;
+
+		public bool IsValid()
+		{
+			return 0 == GetBrokenRules(null);
+		}
+
+		public void AssertValid()
+		{
+			GetBrokenRules(RaiseValidationError);
+		}
+
+		private void RaiseValidationError(ValidationError e)
+		{
+			e.RaiseException();
+		}
+
+		public virtual int GetBrokenRules(Action<ValidationError> onError)
+		{
+			var errors = 0;
+			if (__has_expenseId && !IsValidExpenseId(
+				__fld_expenseId, onError))
+				errors++;
+			return errors;
+		}
+
+		public IExpenseIdentity AsReadOnly()
+		{
+			if (_readOnly)
+				return this;
+			var copy = Clone();
+			copy.MakeReadOnly();
+			return copy;
+		}
+
+		public bool IsReadOnly()
+		{
+			return _readOnly;
+		}
+
+		public virtual void MakeReadOnly()
+		{
+			if (_readOnly)
+				return;
+			_readOnly = true;
+		}
+
+		public virtual void AcceptDefaults()
+		{
+			// Nothing to do.
+		}
+
+		public virtual void Clear()
+		{
+			Initialize();
+		}
+
+		private void Initialize()
+		{
+			__has_expenseId = false;
+			__fld_expenseId = new ExpenseId(0UL);
+		}
+
+		object ICloneable.Clone()
+		{
+			return Clone();
+		}
+
+		protected virtual object MemberwiseClone()
+		{
+			var copy = (ExpenseIdentity)base.MemberwiseClone();
+			return copy;
+		}
+
+		public ExpenseIdentity Clone()
+		{
+			return (ExpenseIdentity)MemberwiseClone();
+		}
+
+		public virtual void MergeFrom(IMessage other)
+		{
+			if (other is IExpenseIdentity)
+				MergeFrom((IExpenseIdentity)other);
+			else
+				throw new ArgumentException();
+		}
+
+		public void MergeFrom(IExpenseIdentity other)
+		{
+			if (other.HasExpenseId)
+				ExpenseId = other.ExpenseId;
+		}
+
+		XmlSchema IXmlSerializable.GetSchema()
+		{
+			return null;
+		}
+
+		public void ReadXml(XmlReader reader)
+		{
+			ReadXml("ExpenseIdentity", reader);
+		}
+
+		public void ReadXml(string localName, XmlReader reader)
+		{
+			reader.MoveToContent();
+			if (!reader.IsStartElement(localName))
+				throw new FormatException();
+			if (reader.MoveToFirstAttribute())
+				MergeFrom(reader);
+			var empty = reader.IsEmptyElement;
+			reader.ReadStartElement(localName);
+			if (!empty)
+			{
+				MergeFrom(reader);
+				reader.ReadEndElement();
+			}
+		}
+
+		public void MergeFrom(XmlReader reader)
+		{
+			var depth = reader.Depth;
+			while (!reader.EOF && reader.Depth >= depth)
+			{
+				if (reader.NodeType == XmlNodeType.EndElement)
+					break;
+				if (reader.NodeType != XmlNodeType.Element && reader.NodeType != XmlNodeType.Attribute)
+				{
+					reader.Read();
+					continue;
+				}
+				MergeField(reader);
+			}
+		}
+
+		private static readonly string[] _fieldNamesToIx = new string[]
+		{
+			"expense_id"
+		};
+
+		private static readonly bool[] _isMessageFldIx = new bool[]
+		{
+			false
+		};
+
+		protected virtual void MergeField(XmlReader reader)
+		{
+			var name = reader.LocalName;
+			var ix = Array.BinarySearch(_fieldNamesToIx, name, StringComparer.Ordinal);
+			var isEl = reader.NodeType == XmlNodeType.Element;
+			var isAt = !isEl && reader.NodeType == XmlNodeType.Attribute;
+			if (!isEl && !isAt)
+				throw new FormatException();
+			if (ix < 0)
+			{
+				if (isEl)
+					reader.ReadInnerXml();
+				else if (!reader.MoveToNextAttribute())
+					reader.MoveToElement();
+				return;
+			}
+			// scalar field
+			var sb = new StringBuilder();
+			if (isAt) // attribute value
+			{
+				sb.Append(reader.Value);
+				if (!reader.MoveToNextAttribute())
+					reader.MoveToElement();
+			}
+			else // element value
+			{
+				if (reader.IsEmptyElement) // no value
+				{
+					reader.ReadStartElement();
+				}
+				else
+				{
+					var depth = reader.Depth;
+					while (reader.Read() && reader.Depth > depth)
+					{
+						while (reader.IsStartElement())
+							reader.Skip();
+						if (((1 << (int)reader.NodeType) &
+							((1 << (int)XmlNodeType.Text) | (1 << (int)XmlNodeType.CDATA) |
+							 (1 << (int)XmlNodeType.Whitespace) | (1 << (int)XmlNodeType.SignificantWhitespace))) != 0)
+							sb.Append(reader.Value);
+					}
+					reader.ReadEndElement();
+				}
+			}
+			switch (ix)
+			{
+				case 0: // ExpenseId ExpenseId
+					if (sb.Length > 0)
+					{
+						__fld_expenseId = new ExpenseId(TypeConverter.Instance.ParseUInt64(sb.ToString(), null, CultureInfo.InvariantCulture));
+						__has_expenseId = true;
+					}
+					break;
+			}
+		}
+
+		public void WriteXml(XmlWriter writer)
+		{
+			WriteXml("ExpenseIdentity", writer);
+		}
+
+		public void WriteXml(string localName, XmlWriter writer)
+		{
+			writer.WriteStartElement(localName);
+			MergeTo(writer);
+			writer.WriteFullEndElement();
+		}
+
+		public virtual void MergeTo(XmlWriter writer)
+		{
+			if (__has_expenseId)
+				writer.WriteElementString("expense_id", TypeConverter.Instance.ToString(__fld_expenseId.Value, null, CultureInfo.InvariantCulture));
+		}
+	}
+}

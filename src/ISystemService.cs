@@ -1,0 +1,10 @@
+namespace Zensario.Library.Model {
+    using System.Collections.Generic;
+    using System.Xml.XPath;
+    using NClassify.Library;
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("NClassify.Generator", "0.1")]
+    public interface ISystemService {
+        SystemResponse Current();
+    }
+}

@@ -1,0 +1,312 @@
+namespace Zensario.Library.Model
+{
+	using System;
+	using System.Collections.Generic;
+	using System.CodeDom.Compiler;
+	using System.Diagnostics;
+	using System.Globalization;
+	using System.Text;
+	using System.Xml;
+	using System.Xml.Schema;
+	using System.Xml.Serialization;
+	using NClassify.Library;
+
+	[XmlType("InvoiceIdentity")]
+	[DebuggerNonUserCode()]
+	[GeneratedCode("NClassify.Generator", "0.1")]
+	public class InvoiceIdentity : IInvoiceIdentity, IBuilder, IMessage, ICloneable, IValidate, IXmlSerializable
+	{
+		[GeneratedCode("NClassify.Generator", "0.1")]
+		public enum TypeFields : int
+		{
+			InvoiceId = 1
+		}
+
+		private static readonly InvoiceIdentity _defaultInstance = new InvoiceIdentity(false);
+		public static InvoiceIdentity DefaultInstance { get { return InvoiceIdentity._defaultInstance; } }
+
+		static InvoiceIdentity()
+		{
+			_defaultInstance.Clear();
+			_defaultInstance.MakeReadOnly();
+		}
+
+		private bool _readOnly;
+
+		protected InvoiceIdentity(bool initialize)
+		{
+			if (initialize)
+				Initialize();
+		}
+
+		public InvoiceIdentity() : this(true)
+		{
+		}
+
+		public InvoiceIdentity(IInvoiceIdentity copyFrom) : this(true)
+		{
+			MergeFrom(copyFrom);
+		}
+
+		public static bool IsValidInvoiceId(InvoiceId value, Action<ValidationError> onError)
+		{
+			if (!value.IsValid())
+			{
+				if (onError == null)
+					return false;
+				var errors0 = new List<ValidationError>();
+				value.GetBrokenRules(errors0.Add);
+				onError(new ValidationError(
+					TypeFields.InvoiceId, errors0));
+				return false;
+			}
+			return true;
+		}
+
+		//
+		// invoice_id
+		//
+		public bool HasInvoiceId
+		{
+			get { return __has_invoiceId; }
+			set
+			{
+				if (value || IsReadOnly())
+					throw new InvalidOperationException();
+				__fld_invoiceId = new InvoiceId(0UL);
+				__has_invoiceId = false;
+			}
+		}
+		private bool __has_invoiceId;
+		public InvoiceId InvoiceId
+		{
+			get { return __fld_invoiceId; }
+			set
+			{
+				if (IsReadOnly())
+					throw new InvalidOperationException();
+				__fld_invoiceId = value;
+				__has_invoiceId = true;
+			}
+		}
+		private InvoiceId __fld_invoiceId;
+
+		public bool IsValid()
+		{
+			return 0 == GetBrokenRules(null);
+		}
+
+		public void AssertValid()
+		{
+			GetBrokenRules(RaiseValidationError);
+		}
+
+		private void RaiseValidationError(ValidationError e)
+		{
+			e.RaiseException();
+		}
+
+		public virtual int GetBrokenRules(Action<ValidationError> onError)
+		{
+			var errors = 0;
+			if (__has_invoiceId && !IsValidInvoiceId(
+				__fld_invoiceId, onError))
+				errors++;
+			return errors;
+		}
+
+		public IInvoiceIdentity AsReadOnly()
+		{
+			if (_readOnly)
+				return this;
+			var copy = Clone();
+			copy.MakeReadOnly();
+			return copy;
+		}
+
+		public bool IsReadOnly()
+		{
+			return _readOnly;
+		}
+
+		public virtual void MakeReadOnly()
+		{
+			if (_readOnly)
+				return;
+			_readOnly = true;
+		}
+
+		public virtual void AcceptDefaults()
+		{
+			// Nothing to do.
+		}
+
+		public virtual void Clear()
+		{
+			Initialize();
+		}
+
+		private void Initialize()
+		{
+			__has_invoiceId = false;
+			__fld_invoiceId = new InvoiceId(0UL);
+		}
+
+		object ICloneable.Clone()
+		{
+			return Clone();
+		}
+
+		protected virtual object MemberwiseClone()
+		{
+			var copy = (InvoiceIdentity)base.MemberwiseClone();
+			return copy;
+		}
+
+		public InvoiceIdentity Clone()
+		{
+			return (InvoiceIdentity)MemberwiseClone();
+		}
+
+		public virtual void MergeFrom(IMessage other)
+		{
+			if (other is IInvoiceIdentity)
+				MergeFrom((IInvoiceIdentity)other);
+			else
+				throw new ArgumentException();
+		}
+
+		public void MergeFrom(IInvoiceIdentity other)
+		{
+			if (other.HasInvoiceId)
+				InvoiceId = other.InvoiceId;
+		}
+
+		XmlSchema IXmlSerializable.GetSchema()
+		{
+			return null;
+		}
+
+		public void ReadXml(XmlReader reader)
+		{
+			ReadXml("InvoiceIdentity", reader);
+		}
+
+		public void ReadXml(string localName, XmlReader reader)
+		{
+			reader.MoveToContent();
+			if (!reader.IsStartElement(localName))
+				throw new FormatException();
+			if (reader.MoveToFirstAttribute())
+				MergeFrom(reader);
+			var empty = reader.IsEmptyElement;
+			reader.ReadStartElement(localName);
+			if (!empty)
+			{
+				MergeFrom(reader);
+				reader.ReadEndElement();
+			}
+		}
+
+		public void MergeFrom(XmlReader reader)
+		{
+			var depth = reader.Depth;
+			while (!reader.EOF && reader.Depth >= depth)
+			{
+				if (reader.NodeType == XmlNodeType.EndElement)
+					break;
+				if (reader.NodeType != XmlNodeType.Element && reader.NodeType != XmlNodeType.Attribute)
+				{
+					reader.Read();
+					continue;
+				}
+				MergeField(reader);
+			}
+		}
+
+		private static readonly string[] _fieldNamesToIx = new string[]
+		{
+			"invoice_id"
+		};
+
+		private static readonly bool[] _isMessageFldIx = new bool[]
+		{
+			false
+		};
+
+		protected virtual void MergeField(XmlReader reader)
+		{
+			var name = reader.LocalName;
+			var ix = Array.BinarySearch(_fieldNamesToIx, name, StringComparer.Ordinal);
+			var isEl = reader.NodeType == XmlNodeType.Element;
+			var isAt = !isEl && reader.NodeType == XmlNodeType.Attribute;
+			if (!isEl && !isAt)
+				throw new FormatException();
+			if (ix < 0)
+			{
+				if (isEl)
+					reader.ReadInnerXml();
+				else if (!reader.MoveToNextAttribute())
+					reader.MoveToElement();
+				return;
+			}
+			// scalar field
+			var sb = new StringBuilder();
+			if (isAt) // attribute value
+			{
+				sb.Append(reader.Value);
+				if (!reader.MoveToNextAttribute())
+					reader.MoveToElement();
+			}
+			else // element value
+			{
+				if (reader.IsEmptyElement) // no value
+				{
+					reader.ReadStartElement();
+				}
+				else
+				{
+					var depth = reader.Depth;
+					while (reader.Read() && reader.Depth > depth)
+					{
+						while (reader.IsStartElement())
+							reader.Skip();
+						if (((1 << (int)reader.NodeType) &
+							((1 << (int)XmlNodeType.Text) | (1 << (int)XmlNodeType.CDATA) |
+							 (1 << (int)XmlNodeType.Whitespace) | (1 << (int)XmlNodeType.SignificantWhitespace))) != 0)
+							sb.Append(reader.Value);
+					}
+					reader.ReadEndElement();
+				}
+			}
+			switch (ix)
+			{
+				case 0: // InvoiceId InvoiceId
+					if (sb.Length > 0)
+					{
+						__fld_invoiceId = new InvoiceId(TypeConverter.Instance.ParseUInt64(sb.ToString(), null, CultureInfo.InvariantCulture));
+						__has_invoiceId = true;
+					}
+					break;
+			}
+		}
+
+		public void WriteXml(XmlWriter writer)
+		{
+			WriteXml("InvoiceIdentity", writer);
+		}
+
+		public void WriteXml(string localName, XmlWriter writer)
+		{
+			writer.WriteStartElement(localName);
+			MergeTo(writer);
+			writer.WriteFullEndElement();
+		}
+
+		public virtual void MergeTo(XmlWriter writer)
+		{
+			if (__has_invoiceId)
+				writer.WriteElementString("invoice_id", TypeConverter.Instance.ToString(__fld_invoiceId.Value, null, CultureInfo.InvariantCulture));
+		}
+	}
+}

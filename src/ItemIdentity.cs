@@ -1,0 +1,312 @@
+namespace Zensario.Library.Model
+{
+	using System;
+	using System.Collections.Generic;
+	using System.CodeDom.Compiler;
+	using System.Diagnostics;
+	using System.Globalization;
+	using System.Text;
+	using System.Xml;
+	using System.Xml.Schema;
+	using System.Xml.Serialization;
+	using NClassify.Library;
+
+	[XmlType("ItemIdentity")]
+	[DebuggerNonUserCode()]
+	[GeneratedCode("NClassify.Generator", "0.1")]
+	public class ItemIdentity : IItemIdentity, IBuilder, IMessage, ICloneable, IValidate, IXmlSerializable
+	{
+		[GeneratedCode("NClassify.Generator", "0.1")]
+		public enum TypeFields : int
+		{
+			ItemId = 1
+		}
+
+		private static readonly ItemIdentity _defaultInstance = new ItemIdentity(false);
+		public static ItemIdentity DefaultInstance { get { return ItemIdentity._defaultInstance; } }
+
+		static ItemIdentity()
+		{
+			_defaultInstance.Clear();
+			_defaultInstance.MakeReadOnly();
+		}
+
+		private bool _readOnly;
+
+		protected ItemIdentity(bool initialize)
+		{
+			if (initialize)
+				Initialize();
+		}
+
+		public ItemIdentity() : this(true)
+		{
+		}
+
+		public ItemIdentity(IItemIdentity copyFrom) : this(true)
+		{
+			MergeFrom(copyFrom);
+		}
+
+		public static bool IsValidItemId(ItemId value, Action<ValidationError> onError)
+		{
+			if (!value.IsValid())
+			{
+				if (onError == null)
+					return false;
+				var errors0 = new List<ValidationError>();
+				value.GetBrokenRules(errors0.Add);
+				onError(new ValidationError(
+					TypeFields.ItemId, errors0));
+				return false;
+			}
+			return true;
+		}
+
+		//
+		// item_id
+		//
+		public bool HasItemId
+		{
+			get { return __has_itemId; }
+			set
+			{
+				if (value || IsReadOnly())
+					throw new InvalidOperationException();
+				__fld_itemId = new ItemId(0UL);
+				__has_itemId = false;
+			}
+		}
+		private bool __has_itemId;
+		public ItemId ItemId
+		{
+			get { return __fld_itemId; }
+			set
+			{
+				if (IsReadOnly())
+					throw new InvalidOperationException();
+				__fld_itemId = value;
+				__has_itemId = true;
+			}
+		}
+		private ItemId __fld_itemId;
+
+		public bool IsValid()
+		{
+			return 0 == GetBrokenRules(null);
+		}
+
+		public void AssertValid()
+		{
+			GetBrokenRules(RaiseValidationError);
+		}
+
+		private void RaiseValidationError(ValidationError e)
+		{
+			e.RaiseException();
+		}
+
+		public virtual int GetBrokenRules(Action<ValidationError> onError)
+		{
+			var errors = 0;
+			if (__has_itemId && !IsValidItemId(
+				__fld_itemId, onError))
+				errors++;
+			return errors;
+		}
+
+		public IItemIdentity AsReadOnly()
+		{
+			if (_readOnly)
+				return this;
+			var copy = Clone();
+			copy.MakeReadOnly();
+			return copy;
+		}
+
+		public bool IsReadOnly()
+		{
+			return _readOnly;
+		}
+
+		public virtual void MakeReadOnly()
+		{
+			if (_readOnly)
+				return;
+			_readOnly = true;
+		}
+
+		public virtual void AcceptDefaults()
+		{
+			// Nothing to do.
+		}
+
+		public virtual void Clear()
+		{
+			Initialize();
+		}
+
+		private void Initialize()
+		{
+			__has_itemId = false;
+			__fld_itemId = new ItemId(0UL);
+		}
+
+		object ICloneable.Clone()
+		{
+			return Clone();
+		}
+
+		protected virtual object MemberwiseClone()
+		{
+			var copy = (ItemIdentity)base.MemberwiseClone();
+			return copy;
+		}
+
+		public ItemIdentity Clone()
+		{
+			return (ItemIdentity)MemberwiseClone();
+		}
+
+		public virtual void MergeFrom(IMessage other)
+		{
+			if (other is IItemIdentity)
+				MergeFrom((IItemIdentity)other);
+			else
+				throw new ArgumentException();
+		}
+
+		public void MergeFrom(IItemIdentity other)
+		{
+			if (other.HasItemId)
+				ItemId = other.ItemId;
+		}
+
+		XmlSchema IXmlSerializable.GetSchema()
+		{
+			return null;
+		}
+
+		public void ReadXml(XmlReader reader)
+		{
+			ReadXml("ItemIdentity", reader);
+		}
+
+		public void ReadXml(string localName, XmlReader reader)
+		{
+			reader.MoveToContent();
+			if (!reader.IsStartElement(localName))
+				throw new FormatException();
+			if (reader.MoveToFirstAttribute())
+				MergeFrom(reader);
+			var empty = reader.IsEmptyElement;
+			reader.ReadStartElement(localName);
+			if (!empty)
+			{
+				MergeFrom(reader);
+				reader.ReadEndElement();
+			}
+		}
+
+		public void MergeFrom(XmlReader reader)
+		{
+			var depth = reader.Depth;
+			while (!reader.EOF && reader.Depth >= depth)
+			{
+				if (reader.NodeType == XmlNodeType.EndElement)
+					break;
+				if (reader.NodeType != XmlNodeType.Element && reader.NodeType != XmlNodeType.Attribute)
+				{
+					reader.Read();
+					continue;
+				}
+				MergeField(reader);
+			}
+		}
+
+		private static readonly string[] _fieldNamesToIx = new string[]
+		{
+			"item_id"
+		};
+
+		private static readonly bool[] _isMessageFldIx = new bool[]
+		{
+			false
+		};
+
+		protected virtual void MergeField(XmlReader reader)
+		{
+			var name = reader.LocalName;
+			var ix = Array.BinarySearch(_fieldNamesToIx, name, StringComparer.Ordinal);
+			var isEl = reader.NodeType == XmlNodeType.Element;
+			var isAt = !isEl && reader.NodeType == XmlNodeType.Attribute;
+			if (!isEl && !isAt)
+				throw new FormatException();
+			if (ix < 0)
+			{
+				if (isEl)
+					reader.ReadInnerXml();
+				else if (!reader.MoveToNextAttribute())
+					reader.MoveToElement();
+				return;
+			}
+			// scalar field
+			var sb = new StringBuilder();
+			if (isAt) // attribute value
+			{
+				sb.Append(reader.Value);
+				if (!reader.MoveToNextAttribute())
+					reader.MoveToElement();
+			}
+			else // element value
+			{
+				if (reader.IsEmptyElement) // no value
+				{
+					reader.ReadStartElement();
+				}
+				else
+				{
+					var depth = reader.Depth;
+					while (reader.Read() && reader.Depth > depth)
+					{
+						while (reader.IsStartElement())
+							reader.Skip();
+						if (((1 << (int)reader.NodeType) &
+							((1 << (int)XmlNodeType.Text) | (1 << (int)XmlNodeType.CDATA) |
+							 (1 << (int)XmlNodeType.Whitespace) | (1 << (int)XmlNodeType.SignificantWhitespace))) != 0)
+							sb.Append(reader.Value);
+					}
+					reader.ReadEndElement();
+				}
+			}
+			switch (ix)
+			{
+				case 0: // ItemId ItemId
+					if (sb.Length > 0)
+					{
+						__fld_itemId = new ItemId(TypeConverter.Instance.ParseUInt64(sb.ToString(), null, CultureInfo.InvariantCulture));
+						__has_itemId = true;
+					}
+					break;
+			}
+		}
+
+		public void WriteXml(XmlWriter writer)
+		{
+			WriteXml("ItemIdentity", writer);
+		}
+
+		public void WriteXml(string localName, XmlWriter writer)
+		{
+			writer.WriteStartElement(localName);
+			MergeTo(writer);
+			writer.WriteFullEndElement();
+		}
+
+		public virtual void MergeTo(XmlWriter writer)
+		{
+			if (__has_itemId)
+				writer.WriteElementString("item_id", TypeConverter.Instance.ToString(__fld_itemId.Value, null, CultureInfo.InvariantCulture));
+		}
+	}
+}

@@ -1,0 +1,308 @@
+namespace Zensario.Library.Model
+{
+	using System;
+	using System.Collections.Generic;
+	using System.CodeDom.Compiler;
+	using System.Diagnostics;
+	using System.Globalization;
+	using System.Text;
+	using System.Xml;
+	using System.Xml.Schema;
+	using System.Xml.Serialization;
+	using NClassify.Library;
+
+	[XmlType("PaymentRequest")]
+	[DebuggerNonUserCode()]
+	[GeneratedCode("NClassify.Generator", "0.1")]
+	public class PaymentRequest : IPaymentRequest, IBuilder, IMessage, ICloneable, IValidate, IXmlSerializable
+	{
+		[GeneratedCode("NClassify.Generator", "0.1")]
+		public enum TypeFields : int
+		{
+			Payment = 1
+		}
+
+		private static readonly PaymentRequest _defaultInstance = new PaymentRequest(false);
+		public static PaymentRequest DefaultInstance { get { return PaymentRequest._defaultInstance; } }
+
+		static PaymentRequest()
+		{
+			_defaultInstance.Clear();
+			_defaultInstance.MakeReadOnly();
+		}
+
+		private bool _readOnly;
+
+		protected PaymentRequest(bool initialize)
+		{
+			if (initialize)
+				Initialize();
+		}
+
+		public PaymentRequest() : this(true)
+		{
+		}
+
+		public PaymentRequest(IPaymentRequest copyFrom) : this(true)
+		{
+			MergeFrom(copyFrom);
+		}
+
+		public static bool IsValidPayment(Payment value, Action<ValidationError> onError)
+		{
+			if (ReferenceEquals((object)null, value))
+			{
+				if (onError != null)
+					onError(new ValidationError(
+						TypeFields.Payment, ResourceMessages.MustNotBeNull,
+							TypeFields.Payment));
+				return false;
+			}
+			if (!value.IsValid())
+			{
+				if (onError == null)
+					return false;
+				var errors0 = new List<ValidationError>();
+				value.GetBrokenRules(errors0.Add);
+				onError(new ValidationError(
+					TypeFields.Payment, errors0));
+				return false;
+			}
+			return true;
+		}
+
+		//
+		// payment
+		//
+		public bool HasPayment
+		{
+			get { return __has_payment; }
+			set
+			{
+				if (value || IsReadOnly())
+					throw new InvalidOperationException();
+				__fld_payment = Payment.DefaultInstance;
+				__has_payment = false;
+			}
+		}
+		private bool __has_payment;
+		public Payment Payment
+		{
+			get { return __fld_payment; }
+			set
+			{
+				if (value == null)
+					throw new ArgumentNullException("Payment");
+				if (IsReadOnly())
+					throw new InvalidOperationException();
+				__fld_payment = value;
+				__has_payment = true;
+			}
+		}
+		private Payment __fld_payment;
+
+		public bool IsValid()
+		{
+			return 0 == GetBrokenRules(null);
+		}
+
+		public void AssertValid()
+		{
+			GetBrokenRules(RaiseValidationError);
+		}
+
+		private void RaiseValidationError(ValidationError e)
+		{
+			e.RaiseException();
+		}
+
+		public virtual int GetBrokenRules(Action<ValidationError> onError)
+		{
+			var errors = 0;
+			if (__has_payment && !IsValidPayment(
+				__fld_payment, onError))
+				errors++;
+			return errors;
+		}
+
+		public IPaymentRequest AsReadOnly()
+		{
+			if (_readOnly)
+				return this;
+			var copy = Clone();
+			copy.MakeReadOnly();
+			return copy;
+		}
+
+		public bool IsReadOnly()
+		{
+			return _readOnly;
+		}
+
+		public virtual void MakeReadOnly()
+		{
+			if (_readOnly)
+				return;
+			_readOnly = true;
+			if (ReferenceEquals(this, PaymentRequest._defaultInstance))
+				return;
+			__fld_payment.MakeReadOnly();
+		}
+
+		public virtual void AcceptDefaults()
+		{
+			__has_payment = true;
+		}
+
+		public virtual void Clear()
+		{
+			Initialize();
+		}
+
+		private void Initialize()
+		{
+			__has_payment = false;
+			__fld_payment = Payment.DefaultInstance;
+		}
+
+		object ICloneable.Clone()
+		{
+			return Clone();
+		}
+
+		protected virtual object MemberwiseClone()
+		{
+			var copy = (PaymentRequest)base.MemberwiseClone();
+			copy.__fld_payment = copy.__fld_payment.Clone();
+			return copy;
+		}
+
+		public PaymentRequest Clone()
+		{
+			return (PaymentRequest)MemberwiseClone();
+		}
+
+		public virtual void MergeFrom(IMessage other)
+		{
+			if (other is IPaymentRequest)
+				MergeFrom((IPaymentRequest)other);
+			else
+				throw new ArgumentException();
+		}
+
+		public void MergeFrom(IPaymentRequest other)
+		{
+			if (other.HasPayment)
+				Payment = other.Payment.Clone();
+		}
+
+		XmlSchema IXmlSerializable.GetSchema()
+		{
+			return null;
+		}
+
+		public void ReadXml(XmlReader reader)
+		{
+			ReadXml("PaymentRequest", reader);
+		}
+
+		public void ReadXml(string localName, XmlReader reader)
+		{
+			reader.MoveToContent();
+			if (!reader.IsStartElement(localName))
+				throw new FormatException();
+			if (reader.MoveToFirstAttribute())
+				MergeFrom(reader);
+			var empty = reader.IsEmptyElement;
+			reader.ReadStartElement(localName);
+			if (!empty)
+			{
+				MergeFrom(reader);
+				reader.ReadEndElement();
+			}
+		}
+
+		public void MergeFrom(XmlReader reader)
+		{
+			var depth = reader.Depth;
+			while (!reader.EOF && reader.Depth >= depth)
+			{
+				if (reader.NodeType == XmlNodeType.EndElement)
+					break;
+				if (reader.NodeType != XmlNodeType.Element && reader.NodeType != XmlNodeType.Attribute)
+				{
+					reader.Read();
+					continue;
+				}
+				MergeField(reader);
+			}
+		}
+
+		private static readonly string[] _fieldNamesToIx = new string[]
+		{
+			"payment"
+		};
+
+		private static readonly bool[] _isMessageFldIx = new bool[]
+		{
+			true
+		};
+
+		protected virtual void MergeField(XmlReader reader)
+		{
+			var name = reader.LocalName;
+			var ix = Array.BinarySearch(_fieldNamesToIx, name, StringComparer.Ordinal);
+			var isEl = reader.NodeType == XmlNodeType.Element;
+			var isAt = !isEl && reader.NodeType == XmlNodeType.Attribute;
+			if (!isEl && !isAt)
+				throw new FormatException();
+			if (ix < 0)
+			{
+				if (isEl)
+					reader.ReadInnerXml();
+				else if (!reader.MoveToNextAttribute())
+					reader.MoveToElement();
+				return;
+			}
+			if (PaymentRequest._isMessageFldIx[ix]) // message field
+			{
+				if (!isEl)
+					throw new FormatException();
+				switch (ix)
+				{
+					case 0: // Payment Payment
+					{
+						var value = __fld_payment;
+						if (value.IsReadOnly())
+							value =
+								ReferenceEquals(value, Payment.DefaultInstance) ?
+								new Payment() : new Payment(__fld_payment);
+						value.ReadXml(name, reader);
+						__fld_payment = value;
+						__has_payment = true;
+						break;
+					}
+				}
+				return;
+			}
+		}
+
+		public void WriteXml(XmlWriter writer)
+		{
+			WriteXml("PaymentRequest", writer);
+		}
+
+		public void WriteXml(string localName, XmlWriter writer)
+		{
+			writer.WriteStartElement(localName);
+			MergeTo(writer);
+			writer.WriteFullEndElement();
+		}
+
+		public virtual void MergeTo(XmlWriter writer)
+		{
+			if (__has_payment)
+				__fld_payment.WriteXml("payment", writer);
+		}
+	}
+}
