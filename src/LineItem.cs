@@ -770,7 +770,7 @@ namespace Zensario.Library.Model
             __has_tax2Percent = false;
             __fld_tax2Percent = System.Double.Parse("0", System.Globalization.CultureInfo.InvariantCulture);
             __has_type = false;
-            __fld_type = "";
+            __fld_type = "Item";
         }
         #endregion
 

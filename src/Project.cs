@@ -593,7 +593,7 @@ namespace Zensario.Library.Model
             __has_name = false;
             __fld_name = "";
             __has_billMethod = false;
-            __fld_billMethod = "";
+            __fld_billMethod = "project-rate";
             __has_description = false;
             __fld_description = "";
             __has_clientId = false;
