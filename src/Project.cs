@@ -527,6 +527,9 @@ namespace Zensario.Library.Model
                 }
                 errCount++;
             }
+            else if (!IsValidBillMethod(__fld_billMethod, onError)) {
+                errCount++;
+            }
             if (__has_description && !IsValidDescription(__fld_description, onError)) {
                 errCount++;
             }
