@@ -107,7 +107,7 @@ namespace Zensario.Library.Tests
             gateways.GatewayList[0].Name = "Bank";
             gateways.GatewayList.Add(new Gateway());
             Assert.Equal("Stripe", frozen.GatewayList[0].Name);
-            Assert.Equal(1, frozen.GatewayList.Count);
+            Assert.Single(frozen.GatewayList);
             Assert.Same(frozen, ((Gateways)frozen).AsReadOnly());
         }
 
