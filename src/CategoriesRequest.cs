@@ -111,6 +111,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (CategoriesRequest)base.MemberwiseClone();
+			copy._readOnly = false;
 			return copy;
 		}
 

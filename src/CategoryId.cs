@@ -106,6 +106,8 @@ namespace Zensario.Library.Model
 
         count++;
       }
+      else if (!IsValidValue(__fld_value, onError))
+        count++;
 
       return count;
     }

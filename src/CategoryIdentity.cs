@@ -160,6 +160,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (CategoryIdentity)base.MemberwiseClone();
+			copy._readOnly = false;
 			return copy;
 		}
 

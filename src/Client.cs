@@ -1318,6 +1318,7 @@ __has_updated = true;
 		protected virtual object MemberwiseClone()
 		{
 				Client clone = (Client)base.MemberwiseClone();
+				clone._readOnly = false;
 
 				clone.__fld_contacts = (ClientContacts)__fld_contacts.Clone();
 

@@ -974,6 +974,8 @@ namespace Zensario.Library.Model
         }
 
         ++numRules;
+      } else if (!IsValidClientId(__fld_clientId, onError)) {
+        ++numRules;
       }
 
       if (__has_contacts && !IsValidContacts(__fld_contacts, onError)) {++numRules;}
@@ -1119,6 +1121,7 @@ namespace Zensario.Library.Model
     
     protected virtual Object MemberwiseClone() {
       ClientBill clone = (ClientBill) base.MemberwiseClone();
+      clone._readOnly = false;
       clone.__fld_contacts = clone.__fld_contacts.Clone();
       clone.__fld_links = clone.__fld_links.Clone();
       clone.__fld_lines = clone.__fld_lines.Clone();

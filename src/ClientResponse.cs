@@ -173,6 +173,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (ClientResponse)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_client = copy.__fld_client.Clone();
 			return copy;
 		}

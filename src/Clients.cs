@@ -157,6 +157,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (Clients)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_client = new List<Client>(__fld_client.Count);
 			foreach (var item in __fld_client)
 				copy.__fld_client.Add(item.Clone());

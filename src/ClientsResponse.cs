@@ -173,6 +173,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (ClientsResponse)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_clients = copy.__fld_clients.Clone();
 			return copy;
 		}

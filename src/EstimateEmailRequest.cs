@@ -259,6 +259,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (EstimateEmailRequest)base.MemberwiseClone();
+			copy._readOnly = false;
 			return copy;
 		}
 

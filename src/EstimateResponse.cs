@@ -173,6 +173,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (EstimateResponse)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_estimate = copy.__fld_estimate.Clone();
 			return copy;
 		}

@@ -157,6 +157,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (Estimates)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_estimate = new List<Estimate>(__fld_estimate.Count);
 			foreach (var item in __fld_estimate)
 				copy.__fld_estimate.Add(item.Clone());

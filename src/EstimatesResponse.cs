@@ -173,6 +173,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (EstimatesResponse)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_estimates = copy.__fld_estimates.Clone();
 			return copy;
 		}

@@ -1216,6 +1216,10 @@ namespace Zensario.Library.Model
 
                 _broken_rules++;
             }
+            else if (!IsValidStaffId(__fld_staffId, onError))
+            {
+                _broken_rules++;
+            }
 
             if (!(__has_categoryId))
             {
@@ -1224,6 +1228,10 @@ namespace Zensario.Library.Model
                     onError(new ValidationError(TypeFields.CategoryId, ResourceMessages.MissingRequiredField, TypeFields.CategoryId));
                 }
 
+                _broken_rules++;
+            }
+            else if (!IsValidCategoryId(__fld_categoryId, onError))
+            {
                 _broken_rules++;
             }
 
@@ -1390,7 +1398,9 @@ namespace Zensario.Library.Model
 
         protected virtual object MemberwiseClone()
         {
-            return (base.MemberwiseClone());
+            Expense copy = (Expense)base.MemberwiseClone();
+            copy._readOnly = false;
+            return copy;
         }
 
         public Expense Clone()

@@ -173,6 +173,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (ExpenseResponse)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_expense = copy.__fld_expense.Clone();
 			return copy;
 		}

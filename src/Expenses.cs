@@ -157,6 +157,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (Expenses)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_expense = new List<Expense>(__fld_expense.Count);
 			foreach (var item in __fld_expense)
 				copy.__fld_expense.Add(item.Clone());

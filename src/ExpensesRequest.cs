@@ -271,6 +271,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (ExpensesRequest)base.MemberwiseClone();
+			copy._readOnly = false;
 			return copy;
 		}
 

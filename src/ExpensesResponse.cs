@@ -173,6 +173,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (ExpensesResponse)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_expenses = copy.__fld_expenses.Clone();
 			return copy;
 		}

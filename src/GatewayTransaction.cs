@@ -210,6 +210,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (GatewayTransaction)base.MemberwiseClone();
+			copy._readOnly = false;
 			return copy;
 		}
 

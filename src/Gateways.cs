@@ -157,6 +157,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (Gateways)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_gateway = new List<Gateway>(__fld_gateway.Count);
 			foreach (var item in __fld_gateway)
 				copy.__fld_gateway.Add(item.Clone());

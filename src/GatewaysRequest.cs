@@ -143,6 +143,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (GatewaysRequest)base.MemberwiseClone();
+			copy._readOnly = false;
 			return copy;
 		}
 

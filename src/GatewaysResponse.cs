@@ -173,6 +173,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (GatewaysResponse)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_gateways = copy.__fld_gateways.Clone();
 			return copy;
 		}

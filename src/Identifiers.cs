@@ -66,6 +66,8 @@ namespace Zensario.Library.Model
 					onError(new ValidationError(TypeFields.Value, ResourceMessages.MissingRequiredField, TypeFields.Value));
 				++result;
 			}
+			else if (!IsValidValue(__fld_value, onError))
+				++result;
 			return result;
 		}
 		public override string ToString()
@@ -171,6 +173,8 @@ namespace Zensario.Library.Model
 					onError(new ValidationError(TypeFields.Value, ResourceMessages.MissingRequiredField, TypeFields.Value));
 				++result;
 			}
+			else if (!IsValidValue(__fld_value, onError))
+				++result;
 			return result;
 		}
 		public override string ToString()
@@ -276,6 +280,8 @@ namespace Zensario.Library.Model
 					onError(new ValidationError(TypeFields.Value, ResourceMessages.MissingRequiredField, TypeFields.Value));
 				++result;
 			}
+			else if (!IsValidValue(__fld_value, onError))
+				++result;
 			return result;
 		}
 		public override string ToString()
@@ -381,6 +387,8 @@ namespace Zensario.Library.Model
 					onError(new ValidationError(TypeFields.Value, ResourceMessages.MissingRequiredField, TypeFields.Value));
 				++result;
 			}
+			else if (!IsValidValue(__fld_value, onError))
+				++result;
 			return result;
 		}
 		public override string ToString()

@@ -194,6 +194,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (InvoiceLineIds)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_lineId = new List<LineId>(__fld_lineId);
 			return copy;
 		}

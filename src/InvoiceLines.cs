@@ -222,6 +222,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (InvoiceLines)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_lines = copy.__fld_lines.Clone();
 			return copy;
 		}

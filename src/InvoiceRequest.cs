@@ -173,6 +173,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (InvoiceRequest)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_invoice = copy.__fld_invoice.Clone();
 			return copy;
 		}

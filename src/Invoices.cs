@@ -157,6 +157,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (Invoices)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_invoice = new List<Invoice>(__fld_invoice.Count);
 			foreach (var item in __fld_invoice)
 				copy.__fld_invoice.Add(item.Clone());

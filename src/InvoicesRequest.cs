@@ -481,6 +481,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (InvoicesRequest)base.MemberwiseClone();
+			copy._readOnly = false;
 			return copy;
 		}
 

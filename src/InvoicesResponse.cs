@@ -173,6 +173,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (InvoicesResponse)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_invoices = copy.__fld_invoices.Clone();
 			return copy;
 		}

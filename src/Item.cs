@@ -404,6 +404,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (Item)base.MemberwiseClone();
+			copy._readOnly = false;
 			return copy;
 		}
 

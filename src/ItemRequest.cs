@@ -173,6 +173,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (ItemRequest)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_item = copy.__fld_item.Clone();
 			return copy;
 		}

@@ -157,6 +157,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (Items)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_item = new List<Item>(__fld_item.Count);
 			foreach (var item in __fld_item)
 				copy.__fld_item.Add(item.Clone());

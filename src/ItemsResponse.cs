@@ -173,6 +173,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (ItemsResponse)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_items = copy.__fld_items.Clone();
 			return copy;
 		}

@@ -210,6 +210,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (Language)base.MemberwiseClone();
+			copy._readOnly = false;
 			return copy;
 		}
 

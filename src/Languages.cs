@@ -157,6 +157,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (Languages)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_language = new List<Language>(__fld_language.Count);
 			foreach (var item in __fld_language)
 				copy.__fld_language.Add(item.Clone());

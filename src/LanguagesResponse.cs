@@ -173,6 +173,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (LanguagesResponse)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_languages = copy.__fld_languages.Clone();
 			return copy;
 		}

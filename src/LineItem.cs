@@ -784,6 +784,7 @@ namespace Zensario.Library.Model
         protected virtual object MemberwiseClone()
         {
             var result = (LineItem) base.MemberwiseClone();
+            result._readOnly = false;
             return result;
         }
 

@@ -157,6 +157,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (LineItems)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_line = new List<LineItem>(__fld_line.Count);
 			foreach (var item in __fld_line)
 				copy.__fld_line.Add(item.Clone());

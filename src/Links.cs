@@ -402,6 +402,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			Links copy = (Links)base.MemberwiseClone();
+			copy._readOnly = false;
 			return copy;
 		}
 

@@ -173,6 +173,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (PaymentResponse)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_payment = copy.__fld_payment.Clone();
 			return copy;
 		}

@@ -513,6 +513,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (PaymentUpdate)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_gatewayTransaction = copy.__fld_gatewayTransaction.Clone();
 			return copy;
 		}

@@ -157,6 +157,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (Payments)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_payment = new List<Payment>(__fld_payment.Count);
 			foreach (var item in __fld_payment)
 				copy.__fld_payment.Add(item.Clone());

@@ -333,6 +333,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (PaymentsRequest)base.MemberwiseClone();
+			copy._readOnly = false;
 			return copy;
 		}
 

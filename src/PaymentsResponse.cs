@@ -173,6 +173,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (PaymentsResponse)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_payments = copy.__fld_payments.Clone();
 			return copy;
 		}

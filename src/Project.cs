@@ -619,6 +619,7 @@ namespace Zensario.Library.Model
         protected virtual object MemberwiseClone()
         {
             Project another = (Project) base.MemberwiseClone();
+            another._readOnly = false;
             another.__fld_tasks = another.__fld_tasks.Clone();
             another.__fld_staff = another.__fld_staff.Clone();
             return another;

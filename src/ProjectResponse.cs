@@ -173,6 +173,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (ProjectResponse)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_project = copy.__fld_project.Clone();
 			return copy;
 		}

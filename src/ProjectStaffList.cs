@@ -157,6 +157,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (ProjectStaffList)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_staff = new List<ProjectStaff>(__fld_staff.Count);
 			foreach (var item in __fld_staff)
 				copy.__fld_staff.Add(item.Clone());

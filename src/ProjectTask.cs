@@ -192,6 +192,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (ProjectTask)base.MemberwiseClone();
+			copy._readOnly = false;
 			return copy;
 		}
 

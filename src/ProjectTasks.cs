@@ -157,6 +157,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (ProjectTasks)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_task = new List<ProjectTask>(__fld_task.Count);
 			foreach (var item in __fld_task)
 				copy.__fld_task.Add(item.Clone());

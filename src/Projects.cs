@@ -157,6 +157,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (Projects)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_project = new List<Project>(__fld_project.Count);
 			foreach (var item in __fld_project)
 				copy.__fld_project.Add(item.Clone());

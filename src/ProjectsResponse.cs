@@ -173,6 +173,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (ProjectsResponse)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_projects = copy.__fld_projects.Clone();
 			return copy;
 		}

@@ -876,6 +876,7 @@ namespace Zensario.Library.Model
         protected virtual object MemberwiseClone()
         {
             var clone = (StaffMember)base.MemberwiseClone();
+            clone._readOnly = false;
 
             return clone;
         }

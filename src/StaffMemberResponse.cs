@@ -173,6 +173,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (StaffMemberResponse)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_staffMember = copy.__fld_staffMember.Clone();
 			return copy;
 		}

@@ -157,6 +157,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (StaffMembers)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_staffMember = new List<StaffMember>(__fld_staffMember.Count);
 			foreach (var item in __fld_staffMember)
 				copy.__fld_staffMember.Add(item.Clone());

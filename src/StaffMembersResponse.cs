@@ -173,6 +173,7 @@ namespace Zensario.Library.Model
 		protected virtual object MemberwiseClone()
 		{
 			var copy = (StaffMembersResponse)base.MemberwiseClone();
+			copy._readOnly = false;
 			copy.__fld_staffMembers = copy.__fld_staffMembers.Clone();
 			return copy;
 		}

@@ -64,13 +64,30 @@ namespace Zensario.Library.Tests
         }
 
         [Fact]
-        public void IdBoundIsASeparateCheckThatGetBrokenRulesDoesNotCall()
+        public void AnIdBelowOneBreaksItsBound()
         {
-            Assert.True(new InvoiceId(0UL).IsValid());
-            ValidationError bound = null;
-            Assert.False(InvoiceId.IsValidValue(0UL, e => bound = e));
-            Assert.Equal("The field Value must be greater than or equal to 1.", bound.Message);
+            IValidate[] zeroIds =
+            {
+                new CategoryId(0UL), new ClientId(0UL), new EstimateId(0UL), new ExpenseId(0UL), new InvoiceId(0UL),
+                new ItemId(0UL), new LineId(0UL), new PaymentId(0UL), new ProjectId(0UL), new RecurringId(0UL),
+                new StaffId(0UL), new TaskId(0UL), new TaxId(0UL), new TimeEntryId(0UL),
+            };
+            foreach (IValidate id in zeroIds)
+                Assert.Equal("The field Value must be greater than or equal to 1.", Assert.Single(BrokenRules(id)).Message);
+            Assert.Throws<InvalidOperationException>(() => new InvoiceId(0UL).AssertValid());
+            Assert.True(new InvoiceId(1UL).IsValid());
             Assert.False(new InvoiceId().IsValid());
+        }
+
+        [Fact]
+        public void RequiredIdsAreCheckedAgainstTheirBound()
+        {
+            ValidationError error = Assert.Single(BrokenRules(new Invoice { ClientId = new ClientId(0UL) }));
+            Assert.Equal(ClientBill.TypeFields.ClientId, error.Field);
+            Assert.Equal("The field ClientId is not valid: The field Value must be greater than or equal to 1.", error.Message);
+
+            List<ValidationError> errors = BrokenRules(new Expense { StaffId = new StaffId(0UL), CategoryId = new CategoryId(0UL) });
+            Assert.Equal(new Enum[] { Expense.TypeFields.StaffId, Expense.TypeFields.CategoryId }, errors.ConvertAll(e => e.Field));
         }
 
         [Fact]
@@ -109,6 +126,30 @@ namespace Zensario.Library.Tests
             Assert.Equal("Stripe", frozen.GatewayList[0].Name);
             Assert.Single(frozen.GatewayList);
             Assert.Same(frozen, ((Gateways)frozen).AsReadOnly());
+        }
+
+        [Fact]
+        public void CloneOfAReadOnlyMessageIsWritable()
+        {
+            Links.DefaultInstance.Clone().View = new Url("v");
+            StaffMember.DefaultInstance.Clone().FirstName = "Ann";
+            LineItem line = new LineItem { Name = "a" };
+            line.MakeReadOnly();
+            line.Clone().Name = "b";
+
+            Invoice frozen = new Invoice { Lines = new LineItems() };
+            frozen.Lines.LineList.Add(new LineItem { Name = "a" });
+            frozen.MakeReadOnly();
+            Invoice copy = frozen.Clone();
+            copy.ReturnUri = "r";
+            copy.Links.View = new Url("v");
+            copy.Lines.LineList[0].Name = "c";
+            copy.Lines.LineList.Add(new LineItem());
+            new Invoice(frozen).Lines.LineList[0].Name = "e";
+
+            Assert.Throws<InvalidOperationException>(() => frozen.Links.View = new Url("x"));
+            Assert.False(frozen.Links.HasView);
+            Assert.Equal("a", Assert.Single(frozen.Lines.LineList).Name);
         }
 
         [Fact]
