@@ -115,8 +115,8 @@ namespace Zensario.Library.Model
         where TRequest : class, NClassify.Library.IMessage
         where TResponse : class, NClassify.Library.IBuilder
       {
-        int _switch;
-        _switch = System.Array.BinarySearch(new string[]
+        int index;
+        index = System.Array.BinarySearch(new string[]
           {
             "create",
             "delete",
@@ -124,7 +124,7 @@ namespace Zensario.Library.Model
             "resendToken",
             "verify"
           }, methodName, System.StringComparer.Ordinal);
-        switch (_switch)
+        switch (index)
         {
           case 0:
             response.MergeFrom(_dispatch.Create(((Zensario.Library.Model.CallbackRequest)(object)request)));
@@ -190,8 +190,8 @@ namespace Zensario.Library.Model
       
       public NClassify.Library.IMessage CallMethod(string methodName, System.Action<NClassify.Library.IBuilder> readInput)
       {
-        int _switch;
-        _switch = System.Array.BinarySearch(new string[]
+        int index;
+        index = System.Array.BinarySearch(new string[]
           {
             "create",
             "delete",
@@ -199,7 +199,7 @@ namespace Zensario.Library.Model
             "resendToken",
             "verify"
           }, methodName, System.StringComparer.Ordinal);
-        switch (_switch)
+        switch (index)
         {
           case 0:
             var create_input = new Zensario.Library.Model.CallbackRequest();

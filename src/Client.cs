@@ -115,9 +115,9 @@ get { return _defaultInstance; }
 		_defaultInstance.MakeReadOnly();
 	}
 
-	protected Client(bool initalize)
+	protected Client(bool initialize)
 	{
-		if(initalize) Initialize();
+		if(initialize) Initialize();
 	}
 
 	public Client()

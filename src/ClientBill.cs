@@ -482,8 +482,8 @@ namespace Zensario.Library.Model
       _defaultInstance.MakeReadOnly();
     }
 
-    protected ClientBill( bool initalize ) {
-      if (initalize) {
+    protected ClientBill( bool initialize ) {
+      if (initialize) {
         Initialize();
       }
     }
@@ -1265,14 +1265,14 @@ namespace Zensario.Library.Model
 
     protected virtual void MergeField(XmlReader reader) {
       int fieldIx = System.Array.BinarySearch(_fieldNamesToIx, reader.LocalName, StringComparer.Ordinal );
-      bool isMessageNotAttribute = reader.NodeType == XmlNodeType.Element;
-      bool isValueAttribute = !isMessageNotAttribute && reader.NodeType == XmlNodeType.Attribute;
-      if (!isMessageNotAttribute && !isValueAttribute) {
+      bool isElement = reader.NodeType == XmlNodeType.Element;
+      bool isAttribute = !isElement && reader.NodeType == XmlNodeType.Attribute;
+      if (!isElement && !isAttribute) {
         throw new FormatException();
       }
 
       if (fieldIx < 0) {
-        if (isMessageNotAttribute) {
+        if (isElement) {
           reader.ReadInnerXml();
           return;
         }
@@ -1286,7 +1286,7 @@ namespace Zensario.Library.Model
       }
 
       if (_isMessageFldIx[fieldIx]) {
-        if (!isMessageNotAttribute) {
+        if (!isElement) {
           throw new FormatException();
         }
 
@@ -1302,7 +1302,7 @@ namespace Zensario.Library.Model
       }
 
       StringBuilder builder = new StringBuilder();
-      if (isValueAttribute) {
+      if (isAttribute) {
         builder.Append(reader.Value);
         if (!reader.MoveToNextAttribute()) { reader.MoveToElement(); }
       } else {

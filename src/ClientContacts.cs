@@ -182,13 +182,13 @@ namespace Zensario.Library.Model
 		{
 			var name = reader.LocalName;
 			var ix = Array.BinarySearch(_fieldNamesToIx, name, StringComparer.Ordinal);
-			var isEl = reader.NodeType == XmlNodeType.Element;
-			var isAt = !isEl && reader.NodeType == XmlNodeType.Attribute;
-			if (!isEl && !isAt)
+			var isElement = reader.NodeType == XmlNodeType.Element;
+			var isAttribute = !isElement && reader.NodeType == XmlNodeType.Attribute;
+			if (!isElement && !isAttribute)
 				throw new FormatException();
 			if (ix < 0)
 			{
-				if (isEl)
+				if (isElement)
 					reader.ReadInnerXml();
 				else if (!reader.MoveToNextAttribute())
 					reader.MoveToElement();

@@ -108,9 +108,9 @@ namespace Zensario.Library.Model
         {
         }
 
-        protected Expense(bool initalize)
+        protected Expense(bool initialize)
         {
-            if (initalize)
+            if (initialize)
             {
                 Initialize();
             }
@@ -176,10 +176,10 @@ namespace Zensario.Library.Model
                     return (false);
                 }
 
-                var __broken_rules_expenseId = new List<ValidationError>();
-                value.GetBrokenRules((Action<ValidationError>)__broken_rules_expenseId.Add);
+                var brokenRules = new List<ValidationError>();
+                value.GetBrokenRules((Action<ValidationError>)brokenRules.Add);
 
-                onError(new ValidationError(TypeFields.ExpenseId, __broken_rules_expenseId));
+                onError(new ValidationError(TypeFields.ExpenseId, brokenRules));
 
                 return (false);
             }
@@ -241,10 +241,10 @@ namespace Zensario.Library.Model
                     return (false);
                 }
 
-                var __broken_rules_staffId = new List<ValidationError>();
-                value.GetBrokenRules((Action<ValidationError>)__broken_rules_staffId.Add);
+                var brokenRules = new List<ValidationError>();
+                value.GetBrokenRules((Action<ValidationError>)brokenRules.Add);
 
-                onError(new ValidationError(TypeFields.StaffId, __broken_rules_staffId));
+                onError(new ValidationError(TypeFields.StaffId, brokenRules));
 
                 return (false);
             }
@@ -306,10 +306,10 @@ namespace Zensario.Library.Model
                     return (false);
                 }
 
-                var __broken_rules_categoryId = new List<ValidationError>();
-                value.GetBrokenRules((Action<ValidationError>)__broken_rules_categoryId.Add);
+                var brokenRules = new List<ValidationError>();
+                value.GetBrokenRules((Action<ValidationError>)brokenRules.Add);
 
-                onError(new ValidationError(TypeFields.CategoryId, __broken_rules_categoryId));
+                onError(new ValidationError(TypeFields.CategoryId, brokenRules));
 
                 return (false);
             }
@@ -371,10 +371,10 @@ namespace Zensario.Library.Model
                     return (false);
                 }
 
-                var __broken_rules_projectId = new List<ValidationError>();
-                value.GetBrokenRules((Action<ValidationError>)__broken_rules_projectId.Add);
+                var brokenRules = new List<ValidationError>();
+                value.GetBrokenRules((Action<ValidationError>)brokenRules.Add);
 
-                onError(new ValidationError(TypeFields.ProjectId, __broken_rules_projectId));
+                onError(new ValidationError(TypeFields.ProjectId, brokenRules));
 
                 return (false);
             }
@@ -436,10 +436,10 @@ namespace Zensario.Library.Model
                     return (false);
                 }
 
-                var __broken_rules_clientId = new List<ValidationError>();
-                value.GetBrokenRules((Action<ValidationError>)__broken_rules_clientId.Add);
+                var brokenRules = new List<ValidationError>();
+                value.GetBrokenRules((Action<ValidationError>)brokenRules.Add);
 
-                onError(new ValidationError(TypeFields.ClientId, __broken_rules_clientId));
+                onError(new ValidationError(TypeFields.ClientId, brokenRules));
 
                 return (false);
             }
@@ -710,10 +710,10 @@ namespace Zensario.Library.Model
                     return (false);
                 }
 
-                var __broken_rules_folder = new List<ValidationError>();
-                value.GetBrokenRules((Action<ValidationError>)__broken_rules_folder.Add);
+                var brokenRules = new List<ValidationError>();
+                value.GetBrokenRules((Action<ValidationError>)brokenRules.Add);
 
-                onError(new ValidationError(TypeFields.Folder, __broken_rules_folder));
+                onError(new ValidationError(TypeFields.Folder, brokenRules));
 
                 return (false);
             }
@@ -1200,11 +1200,11 @@ namespace Zensario.Library.Model
 
         public virtual int GetBrokenRules(Action<ValidationError> onError)
         {
-            var _broken_rules = 0;
+            var count = 0;
 
             if ((__has_expenseId) && (!IsValidExpenseId(__fld_expenseId, onError)))
             {
-                _broken_rules++;
+                count++;
             }
 
             if (!(__has_staffId))
@@ -1214,11 +1214,11 @@ namespace Zensario.Library.Model
                     onError(new ValidationError(TypeFields.StaffId, ResourceMessages.MissingRequiredField, TypeFields.StaffId));
                 }
 
-                _broken_rules++;
+                count++;
             }
             else if (!IsValidStaffId(__fld_staffId, onError))
             {
-                _broken_rules++;
+                count++;
             }
 
             if (!(__has_categoryId))
@@ -1228,54 +1228,54 @@ namespace Zensario.Library.Model
                     onError(new ValidationError(TypeFields.CategoryId, ResourceMessages.MissingRequiredField, TypeFields.CategoryId));
                 }
 
-                _broken_rules++;
+                count++;
             }
             else if (!IsValidCategoryId(__fld_categoryId, onError))
             {
-                _broken_rules++;
+                count++;
             }
 
             if ((__has_projectId) && (!IsValidProjectId(__fld_projectId, onError)))
             {
-                _broken_rules++;
+                count++;
             }
 
             if ((__has_clientId) && (!IsValidClientId(__fld_clientId, onError)))
             {
-                _broken_rules++;
+                count++;
             }
 
             if ((__has_vendor) && (!IsValidVendor(__fld_vendor, onError)))
             {
-                _broken_rules++;
+                count++;
             }
 
             if ((__has_notes) && (!IsValidNotes(__fld_notes, onError)))
             {
-                _broken_rules++;
+                count++;
             }
 
             if ((__has_folder) && (!IsValidFolder(__fld_folder, onError)))
             {
-                _broken_rules++;
+                count++;
             }
 
             if ((__has_status) && (!IsValidStatus(__fld_status, onError)))
             {
-                _broken_rules++;
+                count++;
             }
 
             if ((__has_tax1Name) && (!IsValidTax1Name(__fld_tax1Name, onError)))
             {
-                _broken_rules++;
+                count++;
             }
 
             if ((__has_tax2Name) && (!IsValidTax2Name(__fld_tax2Name, onError)))
             {
-                _broken_rules++;
+                count++;
             }
 
-            return (_broken_rules);
+            return (count);
         }
 
         public IExpense AsReadOnly()

@@ -238,73 +238,73 @@ namespace Zensario.Library.Model
                 {
                     case 0:
                     {
-                        ExpenseRequest __option0__;
-                        ExpenseIdentity __option0_result__;
+                        ExpenseRequest request;
+                        ExpenseIdentity response;
 
-                        __option0__ = new ExpenseRequest();
+                        request = new ExpenseRequest();
 
                         // The request is filled from the input before any call is made, so a read
                         // failure throws before the implementation runs.
-                        readInput(__option0__);
+                        readInput(request);
 
                         // The result is created empty and only filled by the dispatcher through
                         // MergeFrom.
-                        __option0_result__ = new ExpenseIdentity();
-                        this._dispatch.CallMethod(methodName, __option0__, __option0_result__);
+                        response = new ExpenseIdentity();
+                        this._dispatch.CallMethod(methodName, request, response);
 
-                        return __option0_result__;
+                        return response;
                     }
                     case 1:
                     {
-                        ExpenseIdentity __option1__;
+                        ExpenseIdentity request;
 
-                        __option1__ = new ExpenseIdentity();
+                        request = new ExpenseIdentity();
 
-                        readInput(__option1__);
+                        readInput(request);
 
                         // For methods with no result, the shared empty instance is both passed and
                         // returned. Dispatch never merges into it for these names.
-                        this._dispatch.CallMethod(methodName, __option1__, global::NClassify.Library.EmptyMessage.DefaultInstance);
+                        this._dispatch.CallMethod(methodName, request, global::NClassify.Library.EmptyMessage.DefaultInstance);
 
                         return global::NClassify.Library.EmptyMessage.DefaultInstance;
                     }
                     case 2:
                     {
-                        ExpenseIdentity __option2__;
-                        ExpenseResponse __option2_result__;
+                        ExpenseIdentity request;
+                        ExpenseResponse response;
 
-                        __option2__ = new ExpenseIdentity();
+                        request = new ExpenseIdentity();
 
-                        readInput(__option2__);
+                        readInput(request);
 
-                        __option2_result__ = new ExpenseResponse();
-                        this._dispatch.CallMethod(methodName, __option2__, __option2_result__);
+                        response = new ExpenseResponse();
+                        this._dispatch.CallMethod(methodName, request, response);
 
-                        return __option2_result__;
+                        return response;
                     }
                     case 3:
                     {
-                        ExpensesRequest __option3__;
-                        ExpensesResponse __option3_result__;
+                        ExpensesRequest request;
+                        ExpensesResponse response;
 
-                        __option3__ = new ExpensesRequest();
+                        request = new ExpensesRequest();
 
-                        readInput(__option3__);
+                        readInput(request);
 
-                        __option3_result__ = new ExpensesResponse();
-                        this._dispatch.CallMethod(methodName, __option3__, __option3_result__);
+                        response = new ExpensesResponse();
+                        this._dispatch.CallMethod(methodName, request, response);
 
-                        return __option3_result__;
+                        return response;
                     }
                     case 4:
                     {
-                        ExpenseRequest __option4__;
+                        ExpenseRequest request;
 
-                        __option4__ = new ExpenseRequest();
+                        request = new ExpenseRequest();
 
-                        readInput(__option4__);
+                        readInput(request);
 
-                        this._dispatch.CallMethod(methodName, __option4__, global::NClassify.Library.EmptyMessage.DefaultInstance);
+                        this._dispatch.CallMethod(methodName, request, global::NClassify.Library.EmptyMessage.DefaultInstance);
 
                         return global::NClassify.Library.EmptyMessage.DefaultInstance;
                     }

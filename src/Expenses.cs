@@ -62,10 +62,10 @@ namespace Zensario.Library.Model
 			{
 				if (onError == null)
 					return false;
-				var errors0 = new List<ValidationError>();
-				value.GetBrokenRules(errors0.Add);
+				var errors = new List<ValidationError>();
+				value.GetBrokenRules(errors.Add);
 				onError(new ValidationError(
-					TypeFields.Expense, errors0));
+					TypeFields.Expense, errors));
 				return false;
 			}
 			return true;
@@ -239,13 +239,13 @@ namespace Zensario.Library.Model
 		{
 			var name = reader.LocalName;
 			var ix = Array.BinarySearch(_fieldNamesToIx, name, StringComparer.Ordinal);
-			var isEl = reader.NodeType == XmlNodeType.Element;
-			var isAt = !isEl && reader.NodeType == XmlNodeType.Attribute;
-			if (!isEl && !isAt)
+			var isElement = reader.NodeType == XmlNodeType.Element;
+			var isAttribute = !isElement && reader.NodeType == XmlNodeType.Attribute;
+			if (!isElement && !isAttribute)
 				throw new FormatException();
 			if (ix < 0)
 			{
-				if (isEl)
+				if (isElement)
 					reader.ReadInnerXml();
 				else if (!reader.MoveToNextAttribute())
 					reader.MoveToElement();
@@ -253,7 +253,7 @@ namespace Zensario.Library.Model
 			}
 			if (Expenses._isMessageFldIx[ix]) // message field
 			{
-				if (!isEl)
+				if (!isElement)
 					throw new FormatException();
 				switch (ix)
 				{

@@ -56,10 +56,10 @@ namespace Zensario.Library.Model
 			{
 				if (onError == null)
 					return false;
-				var errors0 = new List<ValidationError>();
-				value.GetBrokenRules(errors0.Add);
+				var errors = new List<ValidationError>();
+				value.GetBrokenRules(errors.Add);
 				onError(new ValidationError(
-					TypeFields.InvoiceId, errors0));
+					TypeFields.InvoiceId, errors));
 				return false;
 			}
 			return true;
@@ -71,10 +71,10 @@ namespace Zensario.Library.Model
 			{
 				if (onError == null)
 					return false;
-				var errors0 = new List<ValidationError>();
-				value.GetBrokenRules(errors0.Add);
+				var errors = new List<ValidationError>();
+				value.GetBrokenRules(errors.Add);
 				onError(new ValidationError(
-					TypeFields.RecurringId, errors0));
+					TypeFields.RecurringId, errors));
 				return false;
 			}
 			return true;
@@ -373,9 +373,9 @@ namespace Zensario.Library.Model
 		{
 			var name = reader.LocalName;
 			var ix = Array.BinarySearch(_fieldNamesToIx, name, StringComparer.Ordinal);
-			var isEl = reader.NodeType == XmlNodeType.Element;
-			var isAt = !isEl && reader.NodeType == XmlNodeType.Attribute;
-			if (!isEl && !isAt)
+			var isElement = reader.NodeType == XmlNodeType.Element;
+			var isAttribute = !isElement && reader.NodeType == XmlNodeType.Attribute;
+			if (!isElement && !isAttribute)
 				throw new FormatException();
 			if (ix < 0)
 			{
@@ -384,7 +384,7 @@ namespace Zensario.Library.Model
 			}
 			// scalar field
 			var sb = new StringBuilder();
-			if (isAt) // attribute value
+			if (isAttribute) // attribute value
 			{
 				sb.Append(reader.Value);
 				if (!reader.MoveToNextAttribute())

@@ -62,10 +62,10 @@ namespace Zensario.Library.Model
 			{
 				if (onError == null)
 					return false;
-				var errors0 = new List<ValidationError>();
-				value.GetBrokenRules(errors0.Add);
+				var errors = new List<ValidationError>();
+				value.GetBrokenRules(errors.Add);
 				onError(new ValidationError(
-					TypeFields.ClientId, errors0));
+					TypeFields.ClientId, errors));
 				return false;
 			}
 			return true;
@@ -77,10 +77,10 @@ namespace Zensario.Library.Model
 			{
 				if (onError == null)
 					return false;
-				var errors0 = new List<ValidationError>();
-				value.GetBrokenRules(errors0.Add);
+				var errors = new List<ValidationError>();
+				value.GetBrokenRules(errors.Add);
 				onError(new ValidationError(
-					TypeFields.RecurringId, errors0));
+					TypeFields.RecurringId, errors));
 				return false;
 			}
 			return true;
@@ -118,10 +118,10 @@ namespace Zensario.Library.Model
 			{
 				if (onError == null)
 					return false;
-				var errors0 = new List<ValidationError>();
-				value.GetBrokenRules(errors0.Add);
+				var errors = new List<ValidationError>();
+				value.GetBrokenRules(errors.Add);
 				onError(new ValidationError(
-					TypeFields.Folder, errors0));
+					TypeFields.Folder, errors));
 				return false;
 			}
 			return true;
@@ -592,13 +592,13 @@ namespace Zensario.Library.Model
 		{
 			var name = reader.LocalName;
 			var ix = Array.BinarySearch(_fieldNamesToIx, name, StringComparer.Ordinal);
-			var isEl = reader.NodeType == XmlNodeType.Element;
-			var isAt = !isEl && reader.NodeType == XmlNodeType.Attribute;
-			if (!isEl && !isAt)
+			var isElement = reader.NodeType == XmlNodeType.Element;
+			var isAttribute = !isElement && reader.NodeType == XmlNodeType.Attribute;
+			if (!isElement && !isAttribute)
 				throw new FormatException();
 			if (ix < 0)
 			{
-				if (isEl)
+				if (isElement)
 					reader.ReadInnerXml();
 				else if (!reader.MoveToNextAttribute())
 					reader.MoveToElement();
@@ -606,7 +606,7 @@ namespace Zensario.Library.Model
 			}
 			// scalar field
 			var sb = new StringBuilder();
-			if (isAt) // attribute value
+			if (isAttribute) // attribute value
 			{
 				sb.Append(reader.Value);
 				if (!reader.MoveToNextAttribute())

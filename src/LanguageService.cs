@@ -239,11 +239,11 @@ namespace Zensario.Library.Model
                 switch (Array.BinarySearch(new String[] { "list", }, methodName, StringComparer.Ordinal))
                 {
                     case 0: // list
-                        LanguagesRequest in0 = new LanguagesRequest();
-                        readInput(in0);
-                        LanguagesResponse out0 = new LanguagesResponse();
-                        this._dispatch.CallMethod(methodName, in0, out0);
-                        return out0;
+                        LanguagesRequest request = new LanguagesRequest();
+                        readInput(request);
+                        LanguagesResponse response = new LanguagesResponse();
+                        this._dispatch.CallMethod(methodName, request, response);
+                        return response;
                     default:
                         throw new MissingMethodException(typeof(ILanguageService).FullName, methodName);
                 }

@@ -39,10 +39,10 @@ namespace Zensario.Library.Model
             {
                 if (onError != null)
                 {
-                    var _result = new List<ValidationError>();
-                    value.GetBrokenRules(_result.Add);
+                    var errors = new List<ValidationError>();
+                    value.GetBrokenRules(errors.Add);
                     
-                    onError(new ValidationError(LineItem.TypeFields.LineId, _result));
+                    onError(new ValidationError(LineItem.TypeFields.LineId, errors));
                 }
 
                 return false;
@@ -198,9 +198,9 @@ namespace Zensario.Library.Model
         #region Constructors
 
 
-        protected LineItem(bool initalize)
+        protected LineItem(bool initialize)
         {
-            if (initalize)
+            if (initialize)
             {
                 Initialize();
             }
@@ -712,9 +712,9 @@ namespace Zensario.Library.Model
             {
                 return this;
             }
-            var _result = this.Clone();
-            _result.MakeReadOnly();
-            return _result;
+            var clone = this.Clone();
+            clone.MakeReadOnly();
+            return clone;
         }
 
         public bool IsReadOnly()

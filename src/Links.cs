@@ -59,9 +59,9 @@ namespace Zensario.Library.Model
 
 		#region Construction
 
-		protected Links(bool initalize)
+		protected Links(bool initialize)
 		{
-			if (initalize)
+			if (initialize)
 			{
 				Initialize();
 			}
@@ -515,10 +515,10 @@ namespace Zensario.Library.Model
 			else
 			{
 				// If it is an attribute, then the next node is already read.
-				StringBuilder __tmpVal = new StringBuilder();
+				StringBuilder value = new StringBuilder();
 				if (isAttr)
 				{
-					__tmpVal.Append(reader.Value);
+					value.Append(reader.Value);
 					if (!reader.MoveToNextAttribute())
 					{
 						reader.MoveToElement();
@@ -530,8 +530,8 @@ namespace Zensario.Library.Model
 				}
 				else
 				{
-					int __tmpDepth = reader.Depth;
-					while (reader.Read() && reader.Depth > __tmpDepth)
+					int depth = reader.Depth;
+					while (reader.Read() && reader.Depth > depth)
 					{
 						while (reader.IsStartElement())
 						{
@@ -540,7 +540,7 @@ namespace Zensario.Library.Model
 						if (reader.NodeType == XmlNodeType.Text || reader.NodeType == XmlNodeType.CDATA
 							|| reader.NodeType == XmlNodeType.Whitespace || reader.NodeType == XmlNodeType.SignificantWhitespace)
 						{
-							__tmpVal.Append(reader.Value);
+							value.Append(reader.Value);
 						}
 					}
 					reader.ReadEndElement();
@@ -550,28 +550,28 @@ namespace Zensario.Library.Model
 				// ClientView.
 				case 0 /* ClientView */:
 				{
-					__fld_clientView = new Url(__tmpVal.ToString());
+					__fld_clientView = new Url(value.ToString());
 					__has_clientView = true;
 					break;
 				}
 				// Edit.
 				case 1 /* Edit */:
 				{
-					__fld_edit = new Url(__tmpVal.ToString());
+					__fld_edit = new Url(value.ToString());
 					__has_edit = true;
 					break;
 				}
 				// Statement.
 				case 2 /* Statement */:
 				{
-					__fld_statement = new Url(__tmpVal.ToString());
+					__fld_statement = new Url(value.ToString());
 					__has_statement = true;
 					break;
 				}
 				// View.
 				case 3 /* View */:
 				{
-					__fld_view = new Url(__tmpVal.ToString());
+					__fld_view = new Url(value.ToString());
 					__has_view = true;
 					break;
 				}

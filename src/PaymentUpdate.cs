@@ -62,10 +62,10 @@ namespace Zensario.Library.Model
 			{
 				if (onError == null)
 					return false;
-				var errors0 = new List<ValidationError>();
-				value.GetBrokenRules(errors0.Add);
+				var errors = new List<ValidationError>();
+				value.GetBrokenRules(errors.Add);
 				onError(new ValidationError(
-					TypeFields.PaymentId, errors0));
+					TypeFields.PaymentId, errors));
 				return false;
 			}
 			return true;
@@ -77,10 +77,10 @@ namespace Zensario.Library.Model
 			{
 				if (onError == null)
 					return false;
-				var errors0 = new List<ValidationError>();
-				value.GetBrokenRules(errors0.Add);
+				var errors = new List<ValidationError>();
+				value.GetBrokenRules(errors.Add);
 				onError(new ValidationError(
-					TypeFields.InvoiceId, errors0));
+					TypeFields.InvoiceId, errors));
 				return false;
 			}
 			return true;
@@ -92,10 +92,10 @@ namespace Zensario.Library.Model
 			{
 				if (onError == null)
 					return false;
-				var errors0 = new List<ValidationError>();
-				value.GetBrokenRules(errors0.Add);
+				var errors = new List<ValidationError>();
+				value.GetBrokenRules(errors.Add);
 				onError(new ValidationError(
-					TypeFields.CurrencyCode, errors0));
+					TypeFields.CurrencyCode, errors));
 				return false;
 			}
 			return true;
@@ -141,10 +141,10 @@ namespace Zensario.Library.Model
 			{
 				if (onError == null)
 					return false;
-				var errors0 = new List<ValidationError>();
-				value.GetBrokenRules(errors0.Add);
+				var errors = new List<ValidationError>();
+				value.GetBrokenRules(errors.Add);
 				onError(new ValidationError(
-					TypeFields.GatewayTransaction, errors0));
+					TypeFields.GatewayTransaction, errors));
 				return false;
 			}
 			return true;
@@ -625,13 +625,13 @@ namespace Zensario.Library.Model
 		{
 			var name = reader.LocalName;
 			var ix = Array.BinarySearch(_fieldNamesToIx, name, StringComparer.Ordinal);
-			var isEl = reader.NodeType == XmlNodeType.Element;
-			var isAt = !isEl && reader.NodeType == XmlNodeType.Attribute;
-			if (!isEl && !isAt)
+			var isElement = reader.NodeType == XmlNodeType.Element;
+			var isAttribute = !isElement && reader.NodeType == XmlNodeType.Attribute;
+			if (!isElement && !isAttribute)
 				throw new FormatException();
 			if (ix < 0)
 			{
-				if (isEl)
+				if (isElement)
 					reader.ReadInnerXml();
 				else if (!reader.MoveToNextAttribute())
 					reader.MoveToElement();
@@ -639,7 +639,7 @@ namespace Zensario.Library.Model
 			}
 			if (PaymentUpdate._isMessageFldIx[ix]) // message field
 			{
-				if (!isEl)
+				if (!isElement)
 					throw new FormatException();
 				switch (ix)
 				{
@@ -660,7 +660,7 @@ namespace Zensario.Library.Model
 			}
 			// scalar field
 			var sb = new StringBuilder();
-			if (isAt) // attribute value
+			if (isAttribute) // attribute value
 			{
 				sb.Append(reader.Value);
 				if (!reader.MoveToNextAttribute())

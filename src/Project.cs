@@ -75,9 +75,9 @@ namespace Zensario.Library.Model
         private bool __has_staff;
         private ProjectStaffList __fld_staff;
 
-        protected Project(bool initalize)
+        protected Project(bool initialize)
         {
-            if (initalize) 
+            if (initialize) 
             {
                 Initialize();
             }
@@ -95,7 +95,6 @@ namespace Zensario.Library.Model
         }
 
         public static bool IsValidProjectId(ProjectId value, Action<ValidationError> onError)
-        // ReSharper restore InconsistentNaming
         {
             if (! value.IsValid()) 
             {
@@ -113,7 +112,6 @@ namespace Zensario.Library.Model
         }
 
         public static bool IsValidName(String value, Action<ValidationError> onError)
-        // ReSharper restore InconsistentNaming
         {
             if (ReferenceEquals(null, value)) {
                 if (onError != null)
@@ -128,7 +126,6 @@ namespace Zensario.Library.Model
         }
 
         public static bool IsValidBillMethod(String value, Action<ValidationError> onError)
-        // ReSharper restore InconsistentNaming
         {
             if (ReferenceEquals(null, value)) {
                 if (onError != null)
@@ -153,7 +150,6 @@ namespace Zensario.Library.Model
         }
 
         public static bool IsValidDescription(String value, Action<ValidationError> onError)
-        // ReSharper restore InconsistentNaming
         {
             if (ReferenceEquals(null, value)) {
                 if (onError != null)
@@ -168,7 +164,6 @@ namespace Zensario.Library.Model
         }
 
         public static bool IsValidClientId(ClientId value, Action<ValidationError> onError)
-        // ReSharper restore InconsistentNaming
         {
             if (! value.IsValid()) 
             {
@@ -186,7 +181,6 @@ namespace Zensario.Library.Model
         }
 
         public static bool IsValidTasks(ProjectTasks value, Action<ValidationError> onError)
-        // ReSharper restore InconsistentNaming
         {
             if (ReferenceEquals(null, value)) {
                 if (onError != null)
@@ -212,7 +206,6 @@ namespace Zensario.Library.Model
         }
 
         public static bool IsValidStaff(ProjectStaffList value, Action<ValidationError> onError)
-        // ReSharper restore InconsistentNaming
         {
             if (ReferenceEquals(null, value)) {
                 if (onError != null)
@@ -618,11 +611,11 @@ namespace Zensario.Library.Model
 
         protected virtual object MemberwiseClone()
         {
-            Project another = (Project) base.MemberwiseClone();
-            another._readOnly = false;
-            another.__fld_tasks = another.__fld_tasks.Clone();
-            another.__fld_staff = another.__fld_staff.Clone();
-            return another;
+            Project clone = (Project) base.MemberwiseClone();
+            clone._readOnly = false;
+            clone.__fld_tasks = clone.__fld_tasks.Clone();
+            clone.__fld_staff = clone.__fld_staff.Clone();
+            return clone;
         }
 
         public Project Clone()
@@ -748,22 +741,22 @@ namespace Zensario.Library.Model
                 }
                 switch( fldIx ) {
                     case 7: {
-                        var value__fld_staff = __fld_staff;
-                        if( value__fld_staff.IsReadOnly() ) {
-                            value__fld_staff = !ReferenceEquals(value__fld_staff, ProjectStaffList.DefaultInstance) ? new ProjectStaffList(__fld_staff) : new ProjectStaffList();
+                        var staff = __fld_staff;
+                        if( staff.IsReadOnly() ) {
+                            staff = !ReferenceEquals(staff, ProjectStaffList.DefaultInstance) ? new ProjectStaffList(__fld_staff) : new ProjectStaffList();
                         }
-                        value__fld_staff.ReadXml(reader.LocalName, reader);
-                        __fld_staff = value__fld_staff;
+                        staff.ReadXml(reader.LocalName, reader);
+                        __fld_staff = staff;
 						__has_staff = true;
 						break;
                     }
                     case 8: {
-                        var value__fld_tasks = __fld_tasks;
-                        if( value__fld_tasks.IsReadOnly() ) {
-                            value__fld_tasks = !ReferenceEquals(value__fld_tasks, ProjectTasks.DefaultInstance) ? new ProjectTasks(__fld_tasks) : new ProjectTasks();
+                        var tasks = __fld_tasks;
+                        if( tasks.IsReadOnly() ) {
+                            tasks = !ReferenceEquals(tasks, ProjectTasks.DefaultInstance) ? new ProjectTasks(__fld_tasks) : new ProjectTasks();
                         }
-                        value__fld_tasks.ReadXml(reader.LocalName, reader);
-                        __fld_tasks = value__fld_tasks;
+                        tasks.ReadXml(reader.LocalName, reader);
+                        __fld_tasks = tasks;
 						__has_tasks = true;
 						break;
                     }

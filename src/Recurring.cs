@@ -62,10 +62,10 @@ namespace Zensario.Library.Model
       {
         if (onError == null)
           return false;
-        var errors0 = new List<ValidationError>();
-        value.GetBrokenRules(errors0.Add);
+        var errors = new List<ValidationError>();
+        value.GetBrokenRules(errors.Add);
         onError(new ValidationError(
-          TypeFields.RecurringId, errors0));
+          TypeFields.RecurringId, errors));
         return false;
       }
       return true;
@@ -90,10 +90,10 @@ namespace Zensario.Library.Model
       {
         if (onError == null)
           return false;
-        var errors0 = new List<ValidationError>();
-        value.GetBrokenRules(errors0.Add);
+        var errors = new List<ValidationError>();
+        value.GetBrokenRules(errors.Add);
         onError(new ValidationError(
-          TypeFields.Frequency, errors0));
+          TypeFields.Frequency, errors));
         return false;
       }
       return true;
@@ -113,10 +113,10 @@ namespace Zensario.Library.Model
       {
         if (onError == null)
           return false;
-        var errors0 = new List<ValidationError>();
-        value.GetBrokenRules(errors0.Add);
+        var errors = new List<ValidationError>();
+        value.GetBrokenRules(errors.Add);
         onError(new ValidationError(
-          TypeFields.Autobill, errors0));
+          TypeFields.Autobill, errors));
         return false;
       }
       return true;
@@ -588,9 +588,9 @@ namespace Zensario.Library.Model
     {
       var name = reader.LocalName;
       var ix = Array.BinarySearch(_fieldNamesToIx, name, StringComparer.Ordinal);
-      var isEl = reader.NodeType == XmlNodeType.Element;
-      var isAt = !isEl && reader.NodeType == XmlNodeType.Attribute;
-      if (!isEl && !isAt)
+      var isElement = reader.NodeType == XmlNodeType.Element;
+      var isAttribute = !isElement && reader.NodeType == XmlNodeType.Attribute;
+      if (!isElement && !isAttribute)
         throw new FormatException();
       if (ix < 0)
       {
@@ -599,7 +599,7 @@ namespace Zensario.Library.Model
       }
       if (Recurring._isMessageFldIx[ix]) // message field
       {
-        if (!isEl)
+        if (!isElement)
           throw new FormatException();
         switch (ix)
         {
@@ -620,7 +620,7 @@ namespace Zensario.Library.Model
       }
       // scalar field
       var sb = new StringBuilder();
-      if (isAt) // attribute value
+      if (isAttribute) // attribute value
       {
         sb.Append(reader.Value);
         if (!reader.MoveToNextAttribute())

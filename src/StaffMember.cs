@@ -32,9 +32,9 @@ namespace Zensario.Library.Model
             _defaultInstance.MakeReadOnly();
         }
 
-        protected StaffMember(bool initalize)
+        protected StaffMember(bool initialize)
         {
-            if (initalize)
+            if (initialize)
                 Initialize();
         }
 
@@ -802,7 +802,6 @@ namespace Zensario.Library.Model
 
         public virtual void AcceptDefaults()
         {
-            // defaults members in need
             __has_username = true;
             __has_firstName = true;
             __has_lastName = true;
@@ -916,7 +915,7 @@ namespace Zensario.Library.Model
 
         #endregion
 
-        #region IXmlSerialiable
+        #region IXmlSerializable
 
         System.Xml.Schema.XmlSchema IXmlSerializable.GetSchema()
         {
@@ -1019,7 +1018,6 @@ namespace Zensario.Library.Model
 
             switch (index)
             {
-                // mfr string fields ...
                 case 0:
                     __fld_businessPhone = inner.ToString();
                     __has_businessPhone = true;
@@ -1075,7 +1073,6 @@ namespace Zensario.Library.Model
                     __has_username = true;
                     break;
 
-                // mfr value fields ...
                 case 6:
                     if (inner.Length > 0)
                     {

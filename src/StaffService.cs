@@ -167,7 +167,7 @@ namespace Zensario.Library.Model
 		}
 
 		#endregion
-		#region ISTaffService ServerStub
+		#region IStaffService ServerStub
 
 		[DebuggerNonUserCode, System.CodeDom.Compiler.GeneratedCode("NClassify.Generator", "0.1")]
 		public class ServerStub : global::NClassify.Library.IServerStub

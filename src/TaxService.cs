@@ -215,8 +215,8 @@ namespace Zensario.Library.Model {
 				// update 4. Adding a method means inserting its name in sorted place and
 				// renumbering the cases after it. Matching is case-sensitive, and an unknown or
 				// null name gives a negative index, which falls to the default throw.
-				var intIndex = global::System.Array.BinarySearch (new [] { @"create", @"delete", @"get", @"list", @"update" }, methodName, global::System.StringComparer.Ordinal);
-				switch (intIndex) {
+				var index = global::System.Array.BinarySearch (new [] { @"create", @"delete", @"get", @"list", @"update" }, methodName, global::System.StringComparer.Ordinal);
+				switch (index) {
 					case 0:
 						// The cast goes through object because a generic TRequest cannot be cast
 						// straight to a concrete type. A request of the wrong type fails here with
@@ -324,8 +324,8 @@ namespace Zensario.Library.Model {
 			public global::NClassify.Library.IMessage CallMethod (string methodName, global::System.Action<global::NClassify.Library.IBuilder> readInput) {
 				// Same sorted table as in Dispatch.CallMethod, so the case numbers here must stay
 				// in step with it.
-				var intIndex = global::System.Array.BinarySearch (new [] { @"create", @"delete", @"get", @"list", @"update" }, methodName, global::System.StringComparer.Ordinal);
-				switch (intIndex) {
+				var index = global::System.Array.BinarySearch (new [] { @"create", @"delete", @"get", @"list", @"update" }, methodName, global::System.StringComparer.Ordinal);
+				switch (index) {
 					case 0: {
 						var request = new global::Zensario.Library.Model.TaxRequest ();
 						// The request must be filled from the input before it is dispatched. The
