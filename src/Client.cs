@@ -1320,11 +1320,11 @@ __has_updated = true;
 				Client clone = (Client)base.MemberwiseClone();
 				clone._readOnly = false;
 
-				clone.__fld_contacts = (ClientContacts)__fld_contacts.Clone();
+				clone.__fld_contacts = __fld_contacts.Clone();
 
-				clone.__fld_credits = (ClientCredits)__fld_credits.Clone();
+				clone.__fld_credits = __fld_credits.Clone();
 
-				clone.__fld_links = (Links)__fld_links.Clone();
+				clone.__fld_links = __fld_links.Clone();
 				return(clone);
 		}
 

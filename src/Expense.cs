@@ -177,7 +177,7 @@ namespace Zensario.Library.Model
                 }
 
                 var brokenRules = new List<ValidationError>();
-                value.GetBrokenRules((Action<ValidationError>)brokenRules.Add);
+                value.GetBrokenRules(brokenRules.Add);
 
                 onError(new ValidationError(TypeFields.ExpenseId, brokenRules));
 
@@ -242,7 +242,7 @@ namespace Zensario.Library.Model
                 }
 
                 var brokenRules = new List<ValidationError>();
-                value.GetBrokenRules((Action<ValidationError>)brokenRules.Add);
+                value.GetBrokenRules(brokenRules.Add);
 
                 onError(new ValidationError(TypeFields.StaffId, brokenRules));
 
@@ -307,7 +307,7 @@ namespace Zensario.Library.Model
                 }
 
                 var brokenRules = new List<ValidationError>();
-                value.GetBrokenRules((Action<ValidationError>)brokenRules.Add);
+                value.GetBrokenRules(brokenRules.Add);
 
                 onError(new ValidationError(TypeFields.CategoryId, brokenRules));
 
@@ -372,7 +372,7 @@ namespace Zensario.Library.Model
                 }
 
                 var brokenRules = new List<ValidationError>();
-                value.GetBrokenRules((Action<ValidationError>)brokenRules.Add);
+                value.GetBrokenRules(brokenRules.Add);
 
                 onError(new ValidationError(TypeFields.ProjectId, brokenRules));
 
@@ -437,7 +437,7 @@ namespace Zensario.Library.Model
                 }
 
                 var brokenRules = new List<ValidationError>();
-                value.GetBrokenRules((Action<ValidationError>)brokenRules.Add);
+                value.GetBrokenRules(brokenRules.Add);
 
                 onError(new ValidationError(TypeFields.ClientId, brokenRules));
 
@@ -711,7 +711,7 @@ namespace Zensario.Library.Model
                 }
 
                 var brokenRules = new List<ValidationError>();
-                value.GetBrokenRules((Action<ValidationError>)brokenRules.Add);
+                value.GetBrokenRules(brokenRules.Add);
 
                 onError(new ValidationError(TypeFields.Folder, brokenRules));
 

@@ -82,7 +82,7 @@ namespace Zensario.Library.Model
 
 		public static bool IsValidReturnUri(string value, Action<ValidationError> onError)
 		{
-			if (ReferenceEquals((object)null, value))
+			if (ReferenceEquals(null, value))
 			{
 				if (onError != null)
 					onError(new ValidationError(

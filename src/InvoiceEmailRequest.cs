@@ -67,7 +67,7 @@ namespace Zensario.Library.Model
 
 		public static bool IsValidSubject(string value, Action<ValidationError> onError)
 		{
-			if (ReferenceEquals((object)null, value))
+			if (ReferenceEquals(null, value))
 			{
 				if (onError != null)
 					onError(new ValidationError(
@@ -80,7 +80,7 @@ namespace Zensario.Library.Model
 
 		public static bool IsValidMessage(string value, Action<ValidationError> onError)
 		{
-			if (ReferenceEquals((object)null, value))
+			if (ReferenceEquals(null, value))
 			{
 				if (onError != null)
 					onError(new ValidationError(

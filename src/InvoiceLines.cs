@@ -66,7 +66,7 @@ namespace Zensario.Library.Model
 
 		public static bool IsValidLines(LineItems value, Action<ValidationError> onError)
 		{
-			if (ReferenceEquals((object)null, value))
+			if (ReferenceEquals(null, value))
 			{
 				if (onError != null)
 					onError(new ValidationError(

@@ -88,7 +88,7 @@ namespace Zensario.Library.Model
 
 		public static bool IsValidStatus(string value, Action<ValidationError> onError)
 		{
-			if (ReferenceEquals((object)null, value))
+			if (ReferenceEquals(null, value))
 			{
 				if (onError != null)
 					onError(new ValidationError(
@@ -101,7 +101,7 @@ namespace Zensario.Library.Model
 
 		public static bool IsValidNumber(string value, Action<ValidationError> onError)
 		{
-			if (ReferenceEquals((object)null, value))
+			if (ReferenceEquals(null, value))
 			{
 				if (onError != null)
 					onError(new ValidationError(

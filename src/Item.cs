@@ -71,7 +71,7 @@ namespace Zensario.Library.Model
 
 		public static bool IsValidName(string value, Action<ValidationError> onError)
 		{
-			if (ReferenceEquals((object)null, value))
+			if (ReferenceEquals(null, value))
 			{
 				if (onError != null)
 					onError(new ValidationError(
@@ -84,7 +84,7 @@ namespace Zensario.Library.Model
 
 		public static bool IsValidDescription(string value, Action<ValidationError> onError)
 		{
-			if (ReferenceEquals((object)null, value))
+			if (ReferenceEquals(null, value))
 			{
 				if (onError != null)
 					onError(new ValidationError(

@@ -51,7 +51,7 @@ namespace Zensario.Library.Model
 
 		public static bool IsValidCode(string value, Action<ValidationError> onError)
 		{
-			if (ReferenceEquals((object)null, value))
+			if (ReferenceEquals(null, value))
 			{
 				if (onError != null)
 					onError(new ValidationError(
@@ -64,7 +64,7 @@ namespace Zensario.Library.Model
 
 		public static bool IsValidName(string value, Action<ValidationError> onError)
 		{
-			if (ReferenceEquals((object)null, value))
+			if (ReferenceEquals(null, value))
 			{
 				if (onError != null)
 					onError(new ValidationError(

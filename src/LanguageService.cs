@@ -145,7 +145,7 @@ namespace Zensario.Library.Model
                 switch (Array.BinarySearch(new String[] { "list", }, methodName, StringComparer.Ordinal))
                 {
                     case 0: // list
-                        response.MergeFrom((IMessage)this._dispatch.List((LanguagesRequest)((object)request)));
+                        response.MergeFrom(this._dispatch.List((LanguagesRequest)(object)request));
                         break;
                     default:
                         throw new MissingMethodException(typeof(ILanguageService).FullName, methodName);

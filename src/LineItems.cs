@@ -50,7 +50,7 @@ namespace Zensario.Library.Model
 
 		public static bool IsValidLine(LineItem value, Action<ValidationError> onError)
 		{
-			if (ReferenceEquals((object)null, value))
+			if (ReferenceEquals(null, value))
 			{
 				if (onError != null)
 					onError(new ValidationError(

@@ -103,7 +103,7 @@ namespace Zensario.Library.Model
 
 		public static bool IsValidType(string value, Action<ValidationError> onError)
 		{
-			if (ReferenceEquals((object)null, value))
+			if (ReferenceEquals(null, value))
 			{
 				if (onError != null)
 					onError(new ValidationError(
@@ -116,7 +116,7 @@ namespace Zensario.Library.Model
 
 		public static bool IsValidNotes(string value, Action<ValidationError> onError)
 		{
-			if (ReferenceEquals((object)null, value))
+			if (ReferenceEquals(null, value))
 			{
 				if (onError != null)
 					onError(new ValidationError(
@@ -129,7 +129,7 @@ namespace Zensario.Library.Model
 
 		public static bool IsValidGatewayTransaction(GatewayTransaction value, Action<ValidationError> onError)
 		{
-			if (ReferenceEquals((object)null, value))
+			if (ReferenceEquals(null, value))
 			{
 				if (onError != null)
 					onError(new ValidationError(

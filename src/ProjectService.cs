@@ -59,12 +59,12 @@ namespace Zensario.Library.Model {
                     throw new System.ArgumentNullException("dispatch");
                 }
                 _dispatch = dispatch;
-                _dispose = dispose && (object)dispatch is System.IDisposable;
+                _dispose = dispose && dispatch is System.IDisposable;
             }
             public void Dispose() {
                 if (_dispose) {
                     _dispose = false;
-                    ((System.IDisposable)(object)_dispatch).Dispose();
+                    ((System.IDisposable)_dispatch).Dispose();
                 }
             }
             public void CallMethod<TRequest, TResponse>(string methodName, TRequest request, TResponse response) where TRequest : class, NClassify.Library.IMessage where TResponse : class, NClassify.Library.IBuilder {
@@ -75,20 +75,19 @@ namespace Zensario.Library.Model {
                 methodNames[2] = "get";
                 methodNames[3] = "list";
                 methodNames[4] = "update";
-                found = System.Array.BinarySearch<string>(methodNames, methodName, (System.Collections.Generic.IComparer<string>)System.StringComparer.Ordinal);
-                int index = found;
-                switch (index) {
+                found = System.Array.BinarySearch<string>(methodNames, methodName, System.StringComparer.Ordinal);
+                switch (found) {
                 case 0:
-                    response.MergeFrom((NClassify.Library.IMessage)_dispatch.Create((ProjectRequest)(object)request));
+                    response.MergeFrom(_dispatch.Create((ProjectRequest)(object)request));
                     return;
                 case 1:
                     _dispatch.Delete((ProjectIdentity)(object)request);
                     return;
                 case 2:
-                    response.MergeFrom((NClassify.Library.IMessage)_dispatch.Get((ProjectIdentity)(object)request));
+                    response.MergeFrom(_dispatch.Get((ProjectIdentity)(object)request));
                     return;
                 case 3:
-                    response.MergeFrom((NClassify.Library.IMessage)_dispatch.List((ProjectsRequest)(object)request));
+                    response.MergeFrom(_dispatch.List((ProjectsRequest)(object)request));
                     return;
                 case 4:
                     _dispatch.Update((ProjectRequest)(object)request);
@@ -103,9 +102,9 @@ namespace Zensario.Library.Model {
         public class ServerStub : NClassify.Library.IServerStub {
             private bool _dispose;
             private readonly NClassify.Library.IDispatchStub _dispatch;
-            public ServerStub(IProjectService dispatch) : this((NClassify.Library.IDispatchStub)new ProjectService.Dispatch(dispatch), true) {
+            public ServerStub(IProjectService dispatch) : this(new ProjectService.Dispatch(dispatch), true) {
             }
-            public ServerStub(IProjectService dispatch, bool dispose) : this((NClassify.Library.IDispatchStub)new ProjectService.Dispatch(dispatch), dispose) {
+            public ServerStub(IProjectService dispatch, bool dispose) : this(new ProjectService.Dispatch(dispatch), dispose) {
             }
             public ServerStub(NClassify.Library.IDispatchStub dispatch) : this(dispatch, true) {
             }
@@ -136,35 +135,34 @@ namespace Zensario.Library.Model {
                 methodNames[2] = "get";
                 methodNames[3] = "list";
                 methodNames[4] = "update";
-                found = System.Array.BinarySearch<string>(methodNames, methodName, (System.Collections.Generic.IComparer<string>)System.StringComparer.Ordinal);
-                int index = found;
-                switch (index) {
+                found = System.Array.BinarySearch<string>(methodNames, methodName, System.StringComparer.Ordinal);
+                switch (found) {
                 case 0:
                     createRequest = new ProjectRequest();
-                    readInput.Invoke((NClassify.Library.IBuilder)createRequest);
+                    readInput.Invoke(createRequest);
                     createResponse = new ProjectIdentity();
                     _dispatch.CallMethod<ProjectRequest, ProjectIdentity>(methodName, createRequest, createResponse);
                     return createResponse;
                 case 1:
                     deleteRequest = new ProjectIdentity();
-                    readInput.Invoke((NClassify.Library.IBuilder)deleteRequest);
+                    readInput.Invoke(deleteRequest);
                     _dispatch.CallMethod<ProjectIdentity, NClassify.Library.EmptyMessage>(methodName, deleteRequest, NClassify.Library.EmptyMessage.DefaultInstance);
                     return NClassify.Library.EmptyMessage.DefaultInstance;
                 case 2:
                     getRequest = new ProjectIdentity();
-                    readInput.Invoke((NClassify.Library.IBuilder)getRequest);
+                    readInput.Invoke(getRequest);
                     getResponse = new ProjectResponse();
                     _dispatch.CallMethod<ProjectIdentity, ProjectResponse>(methodName, getRequest, getResponse);
                     return getResponse;
                 case 3:
                     listRequest = new ProjectsRequest();
-                    readInput.Invoke((NClassify.Library.IBuilder)listRequest);
+                    readInput.Invoke(listRequest);
                     listResponse = new ProjectsResponse();
                     _dispatch.CallMethod<ProjectsRequest, ProjectsResponse>(methodName, listRequest, listResponse);
                     return listResponse;
                 case 4:
                     updateRequest = new ProjectRequest();
-                    readInput.Invoke((NClassify.Library.IBuilder)updateRequest);
+                    readInput.Invoke(updateRequest);
                     _dispatch.CallMethod<ProjectRequest, NClassify.Library.EmptyMessage>(methodName, updateRequest, NClassify.Library.EmptyMessage.DefaultInstance);
                     return NClassify.Library.EmptyMessage.DefaultInstance;
                 default:

@@ -101,7 +101,7 @@ namespace Zensario.Library.Model
     
     public static bool IsValidAutobill(AutoBilling value, Action<ValidationError> onError)
     {
-      if (ReferenceEquals((object)null, value))
+      if (ReferenceEquals(null, value))
       {
         if (onError != null)
           onError(new ValidationError(
@@ -124,7 +124,7 @@ namespace Zensario.Library.Model
     
     public static bool IsValidReturnUri(string value, Action<ValidationError> onError)
     {
-      if (ReferenceEquals((object)null, value))
+      if (ReferenceEquals(null, value))
       {
         if (onError != null)
           onError(new ValidationError(

@@ -257,7 +257,7 @@ namespace Zensario.Library.Model {
 			/// <param name="dispatch">
 			/// Dispatch.
 			/// </param>
-		public ServerStub (global::Zensario.Library.Model.ITaxService dispatch) : this ((global::NClassify.Library.IDispatchStub) new global::Zensario.Library.Model.TaxService.Dispatch (dispatch), true) {
+		public ServerStub (global::Zensario.Library.Model.ITaxService dispatch) : this (new global::Zensario.Library.Model.TaxService.Dispatch (dispatch), true) {
 			}
 			
 			/// <summary>
@@ -269,7 +269,7 @@ namespace Zensario.Library.Model {
 			/// <param name="dispose">
 			/// If set to <c>true</c> dispose.
 			/// </param>
-			public ServerStub (global::Zensario.Library.Model.ITaxService dispatch, bool dispose) : this ((global::NClassify.Library.IDispatchStub) new global::Zensario.Library.Model.TaxService.Dispatch (dispatch), dispose) {
+			public ServerStub (global::Zensario.Library.Model.ITaxService dispatch, bool dispose) : this (new global::Zensario.Library.Model.TaxService.Dispatch (dispatch), dispose) {
 			}
 			
 			/// <summary>
