@@ -18,7 +18,7 @@ namespace Zensario.Library.Model
         private readonly IDispatchStub _dispatch;
 
         /// <summary>
-        /// Passing true means this instance owns the dispatcher and disposes it in Dispose.
+        /// This instance owns the dispatcher and disposes it in Dispose.
         /// </summary>
         public PaymentService(IDispatchStub dispatch)
             : this(dispatch, true)

@@ -55,7 +55,7 @@ namespace Zensario.Library.Model {
       }
     }
 
-    /// <param name="methodName">The IDL name method to call.</param>
+    /// <param name="methodName">The IDL name of the method to call.</param>
     /// <param name="request">The method request message.</param>
     /// <param name="response">The method response.</param>
     protected virtual void Invoke<TRequest, TResponse>(string methodName, TRequest request, TResponse response)

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using NClassify.Library;
-using Zensario.Library.Model;
 namespace Zensario.Library.Model {
 /// <summary>
 /// The tax service.
@@ -38,7 +37,7 @@ namespace Zensario.Library.Model {
 			if (dispatch == null) {
 				throw new global::System.ArgumentNullException (@"dispatch");
 			}
-			// With the default constructor this instance owns the stub and disposes it in Dispose.
+			// With the one-argument constructor this instance owns the stub and disposes it in Dispose.
 			_dispatch = dispatch;
 			_dispose = dispose;
 		}
