@@ -7,7 +7,7 @@ namespace Zensario.Library.Tests
 {
     public class InvoiceServiceTests
     {
-        private sealed class Invoices : IInvoiceService
+        private sealed class InvoiceStore : IInvoiceService
         {
             public readonly List<string> Calls = new List<string>();
             public readonly Dictionary<ulong, Invoice> Stored = new Dictionary<ulong, Invoice>();
@@ -16,7 +16,7 @@ namespace Zensario.Library.Tests
             {
                 Calls.Add("Create");
                 Invoice invoice = invoiceRequest.Invoice.Clone();
-                invoice.InvoiceId = new InvoiceId(41UL + (ulong)Stored.Count + 1);
+                invoice.InvoiceId = new InvoiceId(42UL + (ulong)Stored.Count);
                 Stored.Add(invoice.InvoiceId.Value, invoice);
                 return new InvoiceIdentity { InvoiceId = invoice.InvoiceId };
             }
@@ -40,7 +40,7 @@ namespace Zensario.Library.Tests
         [Fact]
         public void CreatesAnInvoiceWithTwoLinesAndGetsItBack()
         {
-            Invoices implementation = new Invoices();
+            InvoiceStore implementation = new InvoiceStore();
             XmlDispatch transport = new XmlDispatch(new InvoiceService.ServerStub(implementation));
             InvoiceService service = new InvoiceService(transport);
 

@@ -7,7 +7,7 @@ using Zensario.Library.Model;
 namespace Zensario.Library.Tests
 {
     /// <summary>
-    /// The rules the jobs rest on: validation, read-only messages, deep copies and merging.
+    /// The message rules: validation, read-only messages, deep copies and merging.
     /// </summary>
     public class RuleTests
     {
