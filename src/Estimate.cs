@@ -152,11 +152,6 @@ namespace Zensario.Library.Model
 			"estimate_id"
 		};
 
-		private static readonly bool[] _isMessageFldIx = new bool[]
-		{
-			false
-		};
-
 		protected override void MergeField(XmlReader reader)
 		{
 			var name = reader.LocalName;

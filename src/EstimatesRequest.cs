@@ -176,8 +176,6 @@ namespace Zensario.Library.Model
 
 		private static readonly string[] _fieldNamesToIx = new string[0];
 
-		private static readonly bool[] _isMessageFldIx = new bool[0];
-
 		protected virtual void MergeField(XmlReader reader)
 		{
 			var name = reader.LocalName;

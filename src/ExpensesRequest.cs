@@ -350,14 +350,6 @@ namespace Zensario.Library.Model
 			"folder"
 		};
 
-		private static readonly bool[] _isMessageFldIx = new bool[]
-		{
-			false,
-			false,
-			false,
-			false
-		};
-
 		protected virtual void MergeField(XmlReader reader)
 		{
 			var name = reader.LocalName;

@@ -265,12 +265,6 @@ namespace Zensario.Library.Model
 			"name"
 		};
 
-		private static readonly bool[] _isMessageFldIx = new bool[]
-		{
-			false,
-			false
-		};
-
 		protected virtual void MergeField(XmlReader reader)
 		{
 			var name = reader.LocalName;

@@ -213,11 +213,6 @@ namespace Zensario.Library.Model
 			"autobill_capable"
 		};
 
-		private static readonly bool[] _isMessageFldIx = new bool[]
-		{
-			false
-		};
-
 		protected virtual void MergeField(XmlReader reader)
 		{
 			var name = reader.LocalName;

@@ -359,16 +359,6 @@ namespace Zensario.Library.Model
 			"updated"
 		};
 
-		private static readonly bool[] _isMessageFldIx = new bool[]
-		{
-			false,
-			false,
-			false,
-			false,
-			false,
-			false
-		};
-
 		protected override void MergeField(XmlReader reader)
 		{
 			var name = reader.LocalName;

@@ -335,13 +335,6 @@ namespace Zensario.Library.Model
 			"subject"
 		};
 
-		private static readonly bool[] _isMessageFldIx = new bool[]
-		{
-			false,
-			false,
-			false
-		};
-
 		protected virtual void MergeField(XmlReader reader)
 		{
 			var name = reader.LocalName;

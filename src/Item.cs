@@ -492,17 +492,6 @@ namespace Zensario.Library.Model
 			"unit_cost"
 		};
 
-		private static readonly bool[] _isMessageFldIx = new bool[]
-		{
-			false,
-			false,
-			false,
-			false,
-			false,
-			false,
-			false
-		};
-
 		protected virtual void MergeField(XmlReader reader)
 		{
 			var name = reader.LocalName;

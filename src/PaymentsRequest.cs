@@ -418,16 +418,6 @@ namespace Zensario.Library.Model
 			"updated_to"
 		};
 
-		private static readonly bool[] _isMessageFldIx = new bool[]
-		{
-			false,
-			false,
-			false,
-			false,
-			false,
-			false
-		};
-
 		protected virtual void MergeField(XmlReader reader)
 		{
 			var name = reader.LocalName;

@@ -230,11 +230,6 @@ namespace Zensario.Library.Model
 			"staff_id"
 		};
 
-		private static readonly bool[] _isMessageFldIx = new bool[]
-		{
-			false
-		};
-
 		protected virtual void MergeField(XmlReader reader)
 		{
 			var name = reader.LocalName;
